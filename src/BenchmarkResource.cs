@@ -5,10 +5,10 @@ namespace Data
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="BenchmarkResource")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="BenchmarkResource")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class BenchmarkResource : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class BenchmarkResource : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -46,7 +46,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Int32 BenchmarkResourceID
         {
@@ -67,7 +67,7 @@ namespace Data
                     ReportPropertyChanging("BenchmarkResourceID");
                     // SetValidValue for an Int32 returns the value as given; the call keeps every
                     // setter in the same shape.
-                    _BenchmarkResourceID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _BenchmarkResourceID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("BenchmarkResourceID");
                     OnBenchmarkResourceIDChanged();
                 }
@@ -83,7 +83,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Int32 ResourceSportID
         {
@@ -99,7 +99,7 @@ namespace Data
                 ReportPropertyChanging("ResourceSportID");
                 // This is the foreign key column behind the ResourceSport navigation property; the
                 // scalar and the reference are separate members here.
-                _ResourceSportID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ResourceSportID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ResourceSportID");
                 OnResourceSportIDChanged();
             }
@@ -111,7 +111,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Int32 BenchmarkTypeID
         {
@@ -125,7 +125,7 @@ namespace Data
                 ReportPropertyChanging("BenchmarkTypeID");
                 // Holds the foreign key behind BenchmarkType; the scalar and the navigation
                 // property must name the same row for the save to be consistent.
-                _BenchmarkTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BenchmarkTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BenchmarkTypeID");
                 OnBenchmarkTypeIDChanged();
             }
@@ -137,7 +137,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Int32 BenchmarkTierID
         {
@@ -151,7 +151,7 @@ namespace Data
                 ReportPropertyChanging("BenchmarkTierID");
                 // Holds the foreign key behind BenchmarkTier, the range of finishing positions
                 // this benchmark applies to.
-                _BenchmarkTierID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BenchmarkTierID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BenchmarkTierID");
                 OnBenchmarkTierIDChanged();
             }
@@ -163,7 +163,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String YearID
         {
@@ -177,7 +177,7 @@ namespace Data
                 ReportPropertyChanging("YearID");
                 // Passing false makes SetValidValue throw on null, matching IsNullable=false on
                 // the attribute; an empty string still passes.
-                _YearID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _YearID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("YearID");
                 OnYearIDChanged();
             }
@@ -189,7 +189,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<global::System.Int32> NSOValue
         {
@@ -203,7 +203,7 @@ namespace Data
                 ReportPropertyChanging("NSOValue");
                 // Nullable, so a benchmark can exist with no value from the national sport body;
                 // null means unset, not zero.
-                _NSOValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NSOValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NSOValue");
                 OnNSOValueChanged();
             }
@@ -215,7 +215,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<global::System.Int32> WELVITOValue
         {
@@ -229,7 +229,7 @@ namespace Data
                 ReportPropertyChanging("WELVITOValue");
                 // Nullable for the same reason as NSOValue; the two values are independent and
                 // either may be missing.
-                _WELVITOValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _WELVITOValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("WELVITOValue");
                 OnWELVITOValueChanged();
             }
@@ -241,7 +241,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String Comments
         {
@@ -255,7 +255,7 @@ namespace Data
                 ReportPropertyChanging("Comments");
                 // Passing true allows null, matching IsNullable=true; Comments is the only string
                 // here that may be empty of value.
-                _Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Comments");
                 OnCommentsChanged();
             }
@@ -267,7 +267,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Boolean Active
         {
@@ -280,7 +280,7 @@ namespace Data
                 OnActiveChanging(value);
                 ReportPropertyChanging("Active");
                 // Active is non-nullable, so a record made without the factory starts as false.
-                _Active = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Active = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Active");
                 OnActiveChanged();
             }
@@ -296,7 +296,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_BenchmarkResource_BenchmarkTierID", "BenchmarkTier")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_BenchmarkResource_BenchmarkTierID", "BenchmarkTier")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMember()]
@@ -306,11 +306,11 @@ namespace Data
             {
                 // Reading Value returns null when the related tier is not loaded; it does not load
                 // it by itself.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.BenchmarkTier>("SYVORIOModel.FK_BenchmarkResource_BenchmarkTierID", "BenchmarkTier").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.BenchmarkTier>("SYVORIOModel.FK_BenchmarkResource_BenchmarkTierID", "BenchmarkTier").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.BenchmarkTier>("SYVORIOModel.FK_BenchmarkResource_BenchmarkTierID", "BenchmarkTier").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.BenchmarkTier>("SYVORIOModel.FK_BenchmarkResource_BenchmarkTierID", "BenchmarkTier").Value = value;
             }
         }
         /// <summary>
@@ -318,13 +318,13 @@ namespace Data
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Data.BenchmarkTier> BenchmarkTierReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Data.BenchmarkTier> BenchmarkTierReference
         {
             get
             {
                 // Returns the reference object itself, through which the related tier can be
                 // loaded or its key set without loading the entity.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.BenchmarkTier>("SYVORIOModel.FK_BenchmarkResource_BenchmarkTierID", "BenchmarkTier");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.BenchmarkTier>("SYVORIOModel.FK_BenchmarkResource_BenchmarkTierID", "BenchmarkTier");
             }
             set
             {
@@ -332,7 +332,7 @@ namespace Data
                 // can set this property during deserialization.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Data.BenchmarkTier>("SYVORIOModel.FK_BenchmarkResource_BenchmarkTierID", "BenchmarkTier", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Data.BenchmarkTier>("SYVORIOModel.FK_BenchmarkResource_BenchmarkTierID", "BenchmarkTier", value);
                 }
             }
         }
@@ -340,7 +340,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_BenchmarkResource_BenchmarkTypeID", "BenchmarkType")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_BenchmarkResource_BenchmarkTypeID", "BenchmarkType")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMember()]
@@ -350,11 +350,11 @@ namespace Data
             {
                 // Same relationship as BenchmarkTypeID; setting Value here changes which type this
                 // benchmark points to.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.BenchmarkType>("SYVORIOModel.FK_BenchmarkResource_BenchmarkTypeID", "BenchmarkType").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.BenchmarkType>("SYVORIOModel.FK_BenchmarkResource_BenchmarkTypeID", "BenchmarkType").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.BenchmarkType>("SYVORIOModel.FK_BenchmarkResource_BenchmarkTypeID", "BenchmarkType").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.BenchmarkType>("SYVORIOModel.FK_BenchmarkResource_BenchmarkTypeID", "BenchmarkType").Value = value;
             }
         }
         /// <summary>
@@ -362,17 +362,17 @@ namespace Data
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Data.BenchmarkType> BenchmarkTypeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Data.BenchmarkType> BenchmarkTypeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.BenchmarkType>("SYVORIOModel.FK_BenchmarkResource_BenchmarkTypeID", "BenchmarkType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.BenchmarkType>("SYVORIOModel.FK_BenchmarkResource_BenchmarkTypeID", "BenchmarkType");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Data.BenchmarkType>("SYVORIOModel.FK_BenchmarkResource_BenchmarkTypeID", "BenchmarkType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Data.BenchmarkType>("SYVORIOModel.FK_BenchmarkResource_BenchmarkTypeID", "BenchmarkType", value);
                 }
             }
         }
@@ -380,7 +380,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_BenchmarkResource_ResourceSportID", "ResourceSport")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_BenchmarkResource_ResourceSportID", "ResourceSport")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMember()]
@@ -390,11 +390,11 @@ namespace Data
             {
                 // Same pattern as BenchmarkTier: Value is null until the related resource sport is
                 // loaded or attached.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.ResourceSport>("SYVORIOModel.FK_BenchmarkResource_ResourceSportID", "ResourceSport").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.ResourceSport>("SYVORIOModel.FK_BenchmarkResource_ResourceSportID", "ResourceSport").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.ResourceSport>("SYVORIOModel.FK_BenchmarkResource_ResourceSportID", "ResourceSport").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.ResourceSport>("SYVORIOModel.FK_BenchmarkResource_ResourceSportID", "ResourceSport").Value = value;
             }
         }
         /// <summary>
@@ -402,17 +402,17 @@ namespace Data
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Data.ResourceSport> ResourceSportReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Data.ResourceSport> ResourceSportReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.ResourceSport>("SYVORIOModel.FK_BenchmarkResource_ResourceSportID", "ResourceSport");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.ResourceSport>("SYVORIOModel.FK_BenchmarkResource_ResourceSportID", "ResourceSport");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Data.ResourceSport>("SYVORIOModel.FK_BenchmarkResource_ResourceSportID", "ResourceSport", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Data.ResourceSport>("SYVORIOModel.FK_BenchmarkResource_ResourceSportID", "ResourceSport", value);
                 }
             }
         }
@@ -420,7 +420,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_BenchmarkResource_YearID", "Year")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_BenchmarkResource_YearID", "Year")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMember()]
@@ -429,11 +429,11 @@ namespace Data
             get
             {
                 // The Year relationship uses the string YearID as its foreign key.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Year>("SYVORIOModel.FK_BenchmarkResource_YearID", "Year").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Year>("SYVORIOModel.FK_BenchmarkResource_YearID", "Year").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Year>("SYVORIOModel.FK_BenchmarkResource_YearID", "Year").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Year>("SYVORIOModel.FK_BenchmarkResource_YearID", "Year").Value = value;
             }
         }
         /// <summary>
@@ -441,11 +441,11 @@ namespace Data
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Data.Year> YearReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Data.Year> YearReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Year>("SYVORIOModel.FK_BenchmarkResource_YearID", "Year");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Year>("SYVORIOModel.FK_BenchmarkResource_YearID", "Year");
             }
             set
             {
@@ -453,7 +453,7 @@ namespace Data
                 // reference.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Data.Year>("SYVORIOModel.FK_BenchmarkResource_YearID", "Year", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Data.Year>("SYVORIOModel.FK_BenchmarkResource_YearID", "Year", value);
                 }
             }
         }

@@ -5,10 +5,10 @@ namespace Data
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="BenchmarkSport")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="BenchmarkSport")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class BenchmarkSport : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class BenchmarkSport : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -46,7 +46,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Int32 BenchmarkSportID
         {
@@ -64,7 +64,7 @@ namespace Data
                     // value before tracking sees it.
                     OnBenchmarkSportIDChanging(value);
                     ReportPropertyChanging("BenchmarkSportID");
-                    _BenchmarkSportID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _BenchmarkSportID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("BenchmarkSportID");
                     OnBenchmarkSportIDChanged();
                 }
@@ -77,7 +77,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String SportID
         {
@@ -93,7 +93,7 @@ namespace Data
                 ReportPropertyChanging("SportID");
                 // Passing false makes a null sport key throw here, matching IsNullable=false; an
                 // empty string still passes.
-                _SportID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _SportID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("SportID");
                 OnSportIDChanged();
             }
@@ -105,7 +105,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Int32 BenchmarkTypeID
         {
@@ -119,7 +119,7 @@ namespace Data
                 ReportPropertyChanging("BenchmarkTypeID");
                 // Holds the foreign key behind BenchmarkType; keep it in step with the navigation
                 // property when both are set.
-                _BenchmarkTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BenchmarkTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BenchmarkTypeID");
                 OnBenchmarkTypeIDChanged();
             }
@@ -131,7 +131,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Int32 BenchmarkTierID
         {
@@ -145,7 +145,7 @@ namespace Data
                 ReportPropertyChanging("BenchmarkTierID");
                 // Holds the foreign key behind BenchmarkTier; the tier also carries its own
                 // SportID, which this entity does not check against.
-                _BenchmarkTierID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BenchmarkTierID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BenchmarkTierID");
                 OnBenchmarkTierIDChanged();
             }
@@ -157,7 +157,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String YearID
         {
@@ -171,7 +171,7 @@ namespace Data
                 ReportPropertyChanging("YearID");
                 // Rejects null like SportID; the value must match a Year row for the save to
                 // succeed.
-                _YearID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _YearID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("YearID");
                 OnYearIDChanged();
             }
@@ -183,7 +183,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<global::System.Int32> NSOValue
         {
@@ -196,7 +196,7 @@ namespace Data
                 OnNSOValueChanging(value);
                 ReportPropertyChanging("NSOValue");
                 // Nullable, so null means no value from the national sport body, not zero.
-                _NSOValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NSOValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NSOValue");
                 OnNSOValueChanged();
             }
@@ -208,7 +208,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<global::System.Int32> WELVITOValue
         {
@@ -221,7 +221,7 @@ namespace Data
                 OnWELVITOValueChanging(value);
                 ReportPropertyChanging("WELVITOValue");
                 // Nullable and independent of NSOValue; either may be missing on a given row.
-                _WELVITOValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _WELVITOValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("WELVITOValue");
                 OnWELVITOValueChanged();
             }
@@ -233,7 +233,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String Comments
         {
@@ -246,7 +246,7 @@ namespace Data
                 OnCommentsChanging(value);
                 ReportPropertyChanging("Comments");
                 // Passing true allows null, matching IsNullable=true.
-                _Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Comments");
                 OnCommentsChanged();
             }
@@ -258,7 +258,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Boolean Active
         {
@@ -271,7 +271,7 @@ namespace Data
                 OnActiveChanging(value);
                 ReportPropertyChanging("Active");
                 // Non-nullable, so an instance made without the factory starts as inactive.
-                _Active = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Active = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Active");
                 OnActiveChanged();
             }
@@ -287,7 +287,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_BenchmarkSport_BenchmarkTierID", "BenchmarkTier")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_BenchmarkSport_BenchmarkTierID", "BenchmarkTier")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMember()]
@@ -296,11 +296,11 @@ namespace Data
             get
             {
                 // Value is null when the related tier has not been loaded or attached.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.BenchmarkTier>("SYVORIOModel.FK_BenchmarkSport_BenchmarkTierID", "BenchmarkTier").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.BenchmarkTier>("SYVORIOModel.FK_BenchmarkSport_BenchmarkTierID", "BenchmarkTier").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.BenchmarkTier>("SYVORIOModel.FK_BenchmarkSport_BenchmarkTierID", "BenchmarkTier").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.BenchmarkTier>("SYVORIOModel.FK_BenchmarkSport_BenchmarkTierID", "BenchmarkTier").Value = value;
             }
         }
         /// <summary>
@@ -308,13 +308,13 @@ namespace Data
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Data.BenchmarkTier> BenchmarkTierReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Data.BenchmarkTier> BenchmarkTierReference
         {
             get
             {
                 // Returns the reference itself, which can load the tier or hold its key without
                 // the entity.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.BenchmarkTier>("SYVORIOModel.FK_BenchmarkSport_BenchmarkTierID", "BenchmarkTier");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.BenchmarkTier>("SYVORIOModel.FK_BenchmarkSport_BenchmarkTierID", "BenchmarkTier");
             }
             set
             {
@@ -322,7 +322,7 @@ namespace Data
                 // sets null leaves it intact.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Data.BenchmarkTier>("SYVORIOModel.FK_BenchmarkSport_BenchmarkTierID", "BenchmarkTier", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Data.BenchmarkTier>("SYVORIOModel.FK_BenchmarkSport_BenchmarkTierID", "BenchmarkTier", value);
                 }
             }
         }
@@ -330,7 +330,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_BenchmarkSport_BenchmarkTypeID", "BenchmarkType")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_BenchmarkSport_BenchmarkTypeID", "BenchmarkType")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMember()]
@@ -338,11 +338,11 @@ namespace Data
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.BenchmarkType>("SYVORIOModel.FK_BenchmarkSport_BenchmarkTypeID", "BenchmarkType").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.BenchmarkType>("SYVORIOModel.FK_BenchmarkSport_BenchmarkTypeID", "BenchmarkType").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.BenchmarkType>("SYVORIOModel.FK_BenchmarkSport_BenchmarkTypeID", "BenchmarkType").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.BenchmarkType>("SYVORIOModel.FK_BenchmarkSport_BenchmarkTypeID", "BenchmarkType").Value = value;
             }
         }
         /// <summary>
@@ -350,17 +350,17 @@ namespace Data
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Data.BenchmarkType> BenchmarkTypeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Data.BenchmarkType> BenchmarkTypeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.BenchmarkType>("SYVORIOModel.FK_BenchmarkSport_BenchmarkTypeID", "BenchmarkType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.BenchmarkType>("SYVORIOModel.FK_BenchmarkSport_BenchmarkTypeID", "BenchmarkType");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Data.BenchmarkType>("SYVORIOModel.FK_BenchmarkSport_BenchmarkTypeID", "BenchmarkType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Data.BenchmarkType>("SYVORIOModel.FK_BenchmarkSport_BenchmarkTypeID", "BenchmarkType", value);
                 }
             }
         }
@@ -368,7 +368,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_BenchmarkSport_SportID", "Sport")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_BenchmarkSport_SportID", "Sport")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMember()]
@@ -378,11 +378,11 @@ namespace Data
             {
                 // Sport is reached through the string SportID; Value stays null until the sport is
                 // loaded.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Sport>("SYVORIOModel.FK_BenchmarkSport_SportID", "Sport").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Sport>("SYVORIOModel.FK_BenchmarkSport_SportID", "Sport").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Sport>("SYVORIOModel.FK_BenchmarkSport_SportID", "Sport").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Sport>("SYVORIOModel.FK_BenchmarkSport_SportID", "Sport").Value = value;
             }
         }
         /// <summary>
@@ -390,11 +390,11 @@ namespace Data
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Data.Sport> SportReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Data.Sport> SportReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Sport>("SYVORIOModel.FK_BenchmarkSport_SportID", "Sport");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Sport>("SYVORIOModel.FK_BenchmarkSport_SportID", "Sport");
             }
             set
             {
@@ -402,7 +402,7 @@ namespace Data
                 // reference.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Data.Sport>("SYVORIOModel.FK_BenchmarkSport_SportID", "Sport", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Data.Sport>("SYVORIOModel.FK_BenchmarkSport_SportID", "Sport", value);
                 }
             }
         }
@@ -410,7 +410,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_BenchmarkSport_YearID", "Year")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_BenchmarkSport_YearID", "Year")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMember()]
@@ -419,11 +419,11 @@ namespace Data
             get
             {
                 // The Year relationship uses the string YearID as its foreign key.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Year>("SYVORIOModel.FK_BenchmarkSport_YearID", "Year").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Year>("SYVORIOModel.FK_BenchmarkSport_YearID", "Year").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Year>("SYVORIOModel.FK_BenchmarkSport_YearID", "Year").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Year>("SYVORIOModel.FK_BenchmarkSport_YearID", "Year").Value = value;
             }
         }
         /// <summary>
@@ -431,17 +431,17 @@ namespace Data
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Data.Year> YearReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Data.Year> YearReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Year>("SYVORIOModel.FK_BenchmarkSport_YearID", "Year");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Year>("SYVORIOModel.FK_BenchmarkSport_YearID", "Year");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Data.Year>("SYVORIOModel.FK_BenchmarkSport_YearID", "Year", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Data.Year>("SYVORIOModel.FK_BenchmarkSport_YearID", "Year", value);
                 }
             }
         }

@@ -5,10 +5,10 @@ namespace Data
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="BenchmarkTier")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="BenchmarkTier")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class BenchmarkTier : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class BenchmarkTier : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -44,7 +44,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Int32 BenchmarkTierID
         {
@@ -62,7 +62,7 @@ namespace Data
                     // throw to reject the key.
                     OnBenchmarkTierIDChanging(value);
                     ReportPropertyChanging("BenchmarkTierID");
-                    _BenchmarkTierID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _BenchmarkTierID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("BenchmarkTierID");
                     OnBenchmarkTierIDChanged();
                 }
@@ -75,7 +75,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String SportID
         {
@@ -88,7 +88,7 @@ namespace Data
                 OnSportIDChanging(value);
                 ReportPropertyChanging("SportID");
                 // Passing false makes a null SportID throw, matching IsNullable=false.
-                _SportID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _SportID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("SportID");
                 OnSportIDChanged();
             }
@@ -100,7 +100,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String Name_EN
         {
@@ -113,7 +113,7 @@ namespace Data
                 OnName_ENChanging(value);
                 ReportPropertyChanging("Name_EN");
                 // Both names are required; a null English or French name throws in SetValidValue.
-                _Name_EN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name_EN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name_EN");
                 OnName_ENChanged();
             }
@@ -125,7 +125,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String Name_FR
         {
@@ -137,7 +137,7 @@ namespace Data
             {
                 OnName_FRChanging(value);
                 ReportPropertyChanging("Name_FR");
-                _Name_FR = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name_FR = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name_FR");
                 OnName_FRChanged();
             }
@@ -149,7 +149,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Int32 PositionStart
         {
@@ -163,7 +163,7 @@ namespace Data
                 ReportPropertyChanging("PositionStart");
                 // First finishing position covered by the tier; as a non-nullable Int32 it
                 // defaults to zero when the factory is not used.
-                _PositionStart = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PositionStart = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PositionStart");
                 OnPositionStartChanged();
             }
@@ -175,7 +175,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Int32 PositionEnd
         {
@@ -189,7 +189,7 @@ namespace Data
                 ReportPropertyChanging("PositionEnd");
                 // Last finishing position covered by the tier; for example start 1 and end 3
                 // describe places one to three.
-                _PositionEnd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PositionEnd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PositionEnd");
                 OnPositionEndChanged();
             }
@@ -201,7 +201,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String Comments
         {
@@ -214,7 +214,7 @@ namespace Data
                 OnCommentsChanging(value);
                 ReportPropertyChanging("Comments");
                 // The only nullable column in this entity; passing true lets null through.
-                _Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Comments");
                 OnCommentsChanged();
             }
@@ -230,17 +230,17 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_BenchmarkResource_BenchmarkTierID", "BenchmarkResource")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_BenchmarkResource_BenchmarkTierID", "BenchmarkResource")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMember()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Data.BenchmarkResource> BenchmarkResources
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Data.BenchmarkResource> BenchmarkResources
         {
             get
             {
                 // Returns the resource benchmarks that point at this tier through
                 // BenchmarkResource.BenchmarkTierID; it is empty until they are loaded.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Data.BenchmarkResource>("SYVORIOModel.FK_BenchmarkResource_BenchmarkTierID", "BenchmarkResource");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Data.BenchmarkResource>("SYVORIOModel.FK_BenchmarkResource_BenchmarkTierID", "BenchmarkResource");
             }
             set
             {
@@ -248,7 +248,7 @@ namespace Data
                 // with null.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Data.BenchmarkResource>("SYVORIOModel.FK_BenchmarkResource_BenchmarkTierID", "BenchmarkResource", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Data.BenchmarkResource>("SYVORIOModel.FK_BenchmarkResource_BenchmarkTierID", "BenchmarkResource", value);
                 }
             }
         }
@@ -256,23 +256,23 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_BenchmarkSport_BenchmarkTierID", "BenchmarkSport")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_BenchmarkSport_BenchmarkTierID", "BenchmarkSport")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMember()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Data.BenchmarkSport> BenchmarkSports
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Data.BenchmarkSport> BenchmarkSports
         {
             get
             {
                 // Returns the sport benchmarks that use this tier; the same relationship as
                 // BenchmarkSport.BenchmarkTier seen from the other end.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Data.BenchmarkSport>("SYVORIOModel.FK_BenchmarkSport_BenchmarkTierID", "BenchmarkSport");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Data.BenchmarkSport>("SYVORIOModel.FK_BenchmarkSport_BenchmarkTierID", "BenchmarkSport");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Data.BenchmarkSport>("SYVORIOModel.FK_BenchmarkSport_BenchmarkTierID", "BenchmarkSport", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Data.BenchmarkSport>("SYVORIOModel.FK_BenchmarkSport_BenchmarkTierID", "BenchmarkSport", value);
                 }
             }
         }
@@ -280,7 +280,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_BenchmarkTier_SportID", "Sport")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_BenchmarkTier_SportID", "Sport")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMember()]
@@ -289,11 +289,11 @@ namespace Data
             get
             {
                 // Value is null until the related sport is loaded or attached.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Sport>("SYVORIOModel.FK_BenchmarkTier_SportID", "Sport").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Sport>("SYVORIOModel.FK_BenchmarkTier_SportID", "Sport").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Sport>("SYVORIOModel.FK_BenchmarkTier_SportID", "Sport").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Sport>("SYVORIOModel.FK_BenchmarkTier_SportID", "Sport").Value = value;
             }
         }
         /// <summary>
@@ -301,18 +301,18 @@ namespace Data
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Data.Sport> SportReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Data.Sport> SportReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Sport>("SYVORIOModel.FK_BenchmarkTier_SportID", "Sport");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Sport>("SYVORIOModel.FK_BenchmarkTier_SportID", "Sport");
             }
             set
             {
                 // Null is skipped rather than clearing the link to the sport.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Data.Sport>("SYVORIOModel.FK_BenchmarkTier_SportID", "Sport", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Data.Sport>("SYVORIOModel.FK_BenchmarkTier_SportID", "Sport", value);
                 }
             }
         }

@@ -4,10 +4,10 @@ namespace Data
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="BenchmarkType")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="BenchmarkType")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class BenchmarkType : global::System.Data.Objects.DataClasses.EntityObject
+    public class BenchmarkType : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -32,7 +32,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 BenchmarkTypeID
         {
@@ -45,7 +45,7 @@ namespace Data
                 if (_BenchmarkTypeID != value)
                 {
                     ReportPropertyChanging("BenchmarkTypeID");
-                    _BenchmarkTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _BenchmarkTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("BenchmarkTypeID");
                 }
             }
@@ -55,7 +55,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name_EN
         {
@@ -66,7 +66,7 @@ namespace Data
             set
             {
                 ReportPropertyChanging("Name_EN");
-                _Name_EN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name_EN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name_EN");
             }
         }
@@ -75,7 +75,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name_FR
         {
@@ -86,7 +86,7 @@ namespace Data
             set
             {
                 ReportPropertyChanging("Name_FR");
-                _Name_FR = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name_FR = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name_FR");
             }
         }
@@ -95,7 +95,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Comments
         {
@@ -106,7 +106,7 @@ namespace Data
             set
             {
                 ReportPropertyChanging("Comments");
-                _Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Comments");
             }
         }
@@ -119,21 +119,21 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_BenchmarkResource_BenchmarkTypeID", "BenchmarkResource")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_BenchmarkResource_BenchmarkTypeID", "BenchmarkResource")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<BenchmarkResource> BenchmarkResources
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<BenchmarkResource> BenchmarkResources
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<BenchmarkResource>("SYVORIOModel.FK_BenchmarkResource_BenchmarkTypeID", "BenchmarkResource");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<BenchmarkResource>("SYVORIOModel.FK_BenchmarkResource_BenchmarkTypeID", "BenchmarkResource");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<BenchmarkResource>("SYVORIOModel.FK_BenchmarkResource_BenchmarkTypeID", "BenchmarkResource", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<BenchmarkResource>("SYVORIOModel.FK_BenchmarkResource_BenchmarkTypeID", "BenchmarkResource", value);
                 }
             }
         }
@@ -141,21 +141,21 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_BenchmarkSport_BenchmarkTypeID", "BenchmarkSport")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_BenchmarkSport_BenchmarkTypeID", "BenchmarkSport")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<BenchmarkSport> BenchmarkSports
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<BenchmarkSport> BenchmarkSports
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<BenchmarkSport>("SYVORIOModel.FK_BenchmarkSport_BenchmarkTypeID", "BenchmarkSport");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<BenchmarkSport>("SYVORIOModel.FK_BenchmarkSport_BenchmarkTypeID", "BenchmarkSport");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<BenchmarkSport>("SYVORIOModel.FK_BenchmarkSport_BenchmarkTypeID", "BenchmarkSport", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<BenchmarkSport>("SYVORIOModel.FK_BenchmarkSport_BenchmarkTypeID", "BenchmarkSport", value);
                 }
             }
         }
@@ -163,21 +163,21 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_Competition_BenchmarkTypeID", "Competition")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_Competition_BenchmarkTypeID", "Competition")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Competition> Competitions
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Competition> Competitions
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Competition>("SYVORIOModel.FK_Competition_BenchmarkTypeID", "Competition");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Competition>("SYVORIOModel.FK_Competition_BenchmarkTypeID", "Competition");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Competition>("SYVORIOModel.FK_Competition_BenchmarkTypeID", "Competition", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Competition>("SYVORIOModel.FK_Competition_BenchmarkTypeID", "Competition", value);
                 }
             }
         }
@@ -185,21 +185,21 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_DownloadStaging_BenchmarkTypeID", "DownloadStaging")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_DownloadStaging_BenchmarkTypeID", "DownloadStaging")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<DownloadStaging> DownloadStagings
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<DownloadStaging> DownloadStagings
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<DownloadStaging>("SYVORIOModel.FK_DownloadStaging_BenchmarkTypeID", "DownloadStaging");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<DownloadStaging>("SYVORIOModel.FK_DownloadStaging_BenchmarkTypeID", "DownloadStaging");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<DownloadStaging>("SYVORIOModel.FK_DownloadStaging_BenchmarkTypeID", "DownloadStaging", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<DownloadStaging>("SYVORIOModel.FK_DownloadStaging_BenchmarkTypeID", "DownloadStaging", value);
                 }
             }
         }
@@ -207,21 +207,21 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_ResultStaging_BenchmarkTypeID", "ResultStaging")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_ResultStaging_BenchmarkTypeID", "ResultStaging")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<ResultStaging> ResultStagings
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ResultStaging> ResultStagings
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ResultStaging>("SYVORIOModel.FK_ResultStaging_BenchmarkTypeID", "ResultStaging");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ResultStaging>("SYVORIOModel.FK_ResultStaging_BenchmarkTypeID", "ResultStaging");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ResultStaging>("SYVORIOModel.FK_ResultStaging_BenchmarkTypeID", "ResultStaging", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ResultStaging>("SYVORIOModel.FK_ResultStaging_BenchmarkTypeID", "ResultStaging", value);
                 }
             }
         }

@@ -7,8 +7,8 @@ namespace Data
 /// </summary>
 [System.Serializable()]
 [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-[System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="ReportFilter")]
-public class ReportFilter : System.Data.Objects.DataClasses.EntityObject
+[System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="ReportFilter")]
+public class ReportFilter : System.Data.Entity.Core.Objects.DataClasses.EntityObject
 {
     #region Factory Method
     
@@ -43,7 +43,7 @@ public class ReportFilter : System.Data.Objects.DataClasses.EntityObject
     #endregion
     #region Primitive Properties
     
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.Int32 ReportFilterID
     {
@@ -61,14 +61,14 @@ public class ReportFilter : System.Data.Objects.DataClasses.EntityObject
                 // ReportPropertyChanged after it. The tracker pairs the two calls, and a Changed
                 // without a preceding Changing throws.
                 this.ReportPropertyChanging("ReportFilterID");
-                _ReportFilterID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ReportFilterID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ReportFilterID");
             }
         }
     }
     private global::System.Int32 _ReportFilterID;
     
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.Int32 ReportID
     {
@@ -81,13 +81,13 @@ public class ReportFilter : System.Data.Objects.DataClasses.EntityObject
             // Unlike the key, this setter raises change events on every assignment, even when the
             // value is unchanged.
             this.ReportPropertyChanging("ReportID");
-            _ReportID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+            _ReportID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
             this.ReportPropertyChanged("ReportID");
         }
     }
     private global::System.Int32 _ReportID;
     
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.Int32 SortOrder
     {
@@ -98,13 +98,13 @@ public class ReportFilter : System.Data.Objects.DataClasses.EntityObject
         set
         {
             this.ReportPropertyChanging("SortOrder");
-            _SortOrder = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+            _SortOrder = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
             this.ReportPropertyChanged("SortOrder");
         }
     }
     private global::System.Int32 _SortOrder;
     
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.String FilterName_EN
     {
@@ -117,13 +117,13 @@ public class ReportFilter : System.Data.Objects.DataClasses.EntityObject
             this.ReportPropertyChanging("FilterName_EN");
             // Passing false makes SetValidValue throw a ConstraintException on null, matching
             // IsNullable=false. An empty string is accepted.
-            _FilterName_EN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+            _FilterName_EN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
             this.ReportPropertyChanged("FilterName_EN");
         }
     }
     private global::System.String _FilterName_EN;
     
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.String FilterName_FR
     {
@@ -134,13 +134,13 @@ public class ReportFilter : System.Data.Objects.DataClasses.EntityObject
         set
         {
             this.ReportPropertyChanging("FilterName_FR");
-            _FilterName_FR = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+            _FilterName_FR = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
             this.ReportPropertyChanged("FilterName_FR");
         }
     }
     private global::System.String _FilterName_FR;
     
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.String FieldName_EN
     {
@@ -151,13 +151,13 @@ public class ReportFilter : System.Data.Objects.DataClasses.EntityObject
         set
         {
             this.ReportPropertyChanging("FieldName_EN");
-            _FieldName_EN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+            _FieldName_EN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
             this.ReportPropertyChanged("FieldName_EN");
         }
     }
     private global::System.String _FieldName_EN;
     
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.String FieldName_FR
     {
@@ -169,13 +169,13 @@ public class ReportFilter : System.Data.Objects.DataClasses.EntityObject
         {
             this.ReportPropertyChanging("FieldName_FR");
             // Passing true lets null through, matching IsNullable=true on this column.
-            _FieldName_FR = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+            _FieldName_FR = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
             this.ReportPropertyChanged("FieldName_FR");
         }
     }
     private global::System.String _FieldName_FR;
     
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.String ReportOperand
     {
@@ -186,13 +186,13 @@ public class ReportFilter : System.Data.Objects.DataClasses.EntityObject
         set
         {
             this.ReportPropertyChanging("ReportOperand");
-            _ReportOperand = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+            _ReportOperand = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
             this.ReportPropertyChanged("ReportOperand");
         }
     }
     private global::System.String _ReportOperand;
     
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.String Default_EN
     {
@@ -203,13 +203,13 @@ public class ReportFilter : System.Data.Objects.DataClasses.EntityObject
         set
         {
             this.ReportPropertyChanging("Default_EN");
-            _Default_EN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+            _Default_EN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
             this.ReportPropertyChanged("Default_EN");
         }
     }
     private global::System.String _Default_EN;
     
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.Boolean Display
     {
@@ -220,13 +220,13 @@ public class ReportFilter : System.Data.Objects.DataClasses.EntityObject
         set
         {
             this.ReportPropertyChanging("Display");
-            _Display = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+            _Display = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
             this.ReportPropertyChanged("Display");
         }
     }
     private global::System.Boolean _Display;
     
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.String Comments
     {
@@ -237,7 +237,7 @@ public class ReportFilter : System.Data.Objects.DataClasses.EntityObject
         set
         {
             this.ReportPropertyChanging("Comments");
-            _Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+            _Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
             this.ReportPropertyChanged("Comments");
         }
     }
@@ -253,7 +253,7 @@ public class ReportFilter : System.Data.Objects.DataClasses.EntityObject
     /// </summary>
     [global::System.Xml.Serialization.XmlIgnoreAttribute()]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
-    [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_ReportFilter_ReportID", "Report")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_ReportFilter_ReportID", "Report")]
     [global::System.Xml.Serialization.SoapIgnoreAttribute()]
     public Report Report
     {
@@ -262,13 +262,13 @@ public class ReportFilter : System.Data.Objects.DataClasses.EntityObject
             // Returns null when the related report is not loaded or not attached. A null here does
             // not mean ReportID is unset. The association and role names must match the model
             // exactly, or the call throws at run time.
-            return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Report>("SYVORIOModel.FK_ReportFilter_ReportID", "Report").Value;
+            return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Report>("SYVORIOModel.FK_ReportFilter_ReportID", "Report").Value;
         }
         // Assigning null removes the relationship. Assigning a report links this filter to it
         // through the association named above.
         set
         {
-            ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Report>("SYVORIOModel.FK_ReportFilter_ReportID", "Report").Value = value;
+            ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Report>("SYVORIOModel.FK_ReportFilter_ReportID", "Report").Value = value;
         }
     }
     /// <summary>
@@ -277,11 +277,11 @@ public class ReportFilter : System.Data.Objects.DataClasses.EntityObject
     /// </summary>
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     [global::System.ComponentModel.Browsable(false)]
-    public global::System.Data.Objects.DataClasses.EntityReference<Report> ReportReference
+    public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Report> ReportReference
     {
         get
         {
-            return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Report>("SYVORIOModel.FK_ReportFilter_ReportID", "Report");
+            return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Report>("SYVORIOModel.FK_ReportFilter_ReportID", "Report");
         }
         set
         {
@@ -290,7 +290,7 @@ public class ReportFilter : System.Data.Objects.DataClasses.EntityObject
             // than assigned.
             if ((value != null))
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Report>("SYVORIOModel.FK_ReportFilter_ReportID", "Report", value);
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Report>("SYVORIOModel.FK_ReportFilter_ReportID", "Report", value);
             }
         }
     }
@@ -304,8 +304,8 @@ public class ReportFilter : System.Data.Objects.DataClasses.EntityObject
 /// </summary>
 [System.Serializable()]
 [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-[System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="ReportFormatString")]
-public class ReportFormatString : System.Data.Objects.DataClasses.EntityObject
+[System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="ReportFormatString")]
+public class ReportFormatString : System.Data.Entity.Core.Objects.DataClasses.EntityObject
 {
     #region Factory Method
     
@@ -329,7 +329,7 @@ public class ReportFormatString : System.Data.Objects.DataClasses.EntityObject
     #endregion
     #region Primitive Properties
     
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.Int32 ReportFormatStringID
     {
@@ -344,14 +344,14 @@ public class ReportFormatString : System.Data.Objects.DataClasses.EntityObject
             if (_ReportFormatStringID != value)
             {
                 this.ReportPropertyChanging("ReportFormatStringID");
-                _ReportFormatStringID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ReportFormatStringID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ReportFormatStringID");
             }
         }
     }
     private global::System.Int32 _ReportFormatStringID;
     
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.String XType
     {
@@ -363,13 +363,13 @@ public class ReportFormatString : System.Data.Objects.DataClasses.EntityObject
         {
             this.ReportPropertyChanging("XType");
             // Rejects null with a ConstraintException. An empty string is stored as is.
-            _XType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+            _XType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
             this.ReportPropertyChanged("XType");
         }
     }
     private global::System.String _XType;
     
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.String ReportFormatString1
     {
@@ -382,13 +382,13 @@ public class ReportFormatString : System.Data.Objects.DataClasses.EntityObject
             this.ReportPropertyChanging("ReportFormatString1");
             // Rejects null with a ConstraintException. The text is stored without any check of its
             // format.
-            _ReportFormatString1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+            _ReportFormatString1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
             this.ReportPropertyChanged("ReportFormatString1");
         }
     }
     private global::System.String _ReportFormatString1;
     
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.String Comments
     {
@@ -399,7 +399,7 @@ public class ReportFormatString : System.Data.Objects.DataClasses.EntityObject
         set
         {
             this.ReportPropertyChanging("Comments");
-            _Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+            _Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
             this.ReportPropertyChanged("Comments");
         }
     }
@@ -414,8 +414,8 @@ public class ReportFormatString : System.Data.Objects.DataClasses.EntityObject
 /// </summary>
 [System.Serializable()]
 [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-[System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="ReportGroup")]
-public class ReportGroup : System.Data.Objects.DataClasses.EntityObject
+[System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="ReportGroup")]
+public class ReportGroup : System.Data.Entity.Core.Objects.DataClasses.EntityObject
 {
     #region Factory Method
     
@@ -441,7 +441,7 @@ public class ReportGroup : System.Data.Objects.DataClasses.EntityObject
     #endregion
     #region Primitive Properties
     
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.Int32 ReportGroupID
     {
@@ -456,14 +456,14 @@ public class ReportGroup : System.Data.Objects.DataClasses.EntityObject
             if (_ReportGroupID != value)
             {
                 this.ReportPropertyChanging("ReportGroupID");
-                _ReportGroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ReportGroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ReportGroupID");
             }
         }
     }
     private global::System.Int32 _ReportGroupID;
     
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.Int32 ReportID
     {
@@ -474,13 +474,13 @@ public class ReportGroup : System.Data.Objects.DataClasses.EntityObject
         set
         {
             this.ReportPropertyChanging("ReportID");
-            _ReportID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+            _ReportID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
             this.ReportPropertyChanged("ReportID");
         }
     }
     private global::System.Int32 _ReportID;
     
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.Int32 ReportGroupLevel
     {
@@ -493,13 +493,13 @@ public class ReportGroup : System.Data.Objects.DataClasses.EntityObject
             this.ReportPropertyChanging("ReportGroupLevel");
             // No range check is made: any Int32, including zero or a negative value, is stored.
             // Two groups of one report may share a level as far as this class is concerned.
-            _ReportGroupLevel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+            _ReportGroupLevel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
             this.ReportPropertyChanged("ReportGroupLevel");
         }
     }
     private global::System.Int32 _ReportGroupLevel;
     
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.String FieldName_EN
     {
@@ -510,13 +510,13 @@ public class ReportGroup : System.Data.Objects.DataClasses.EntityObject
         set
         {
             this.ReportPropertyChanging("FieldName_EN");
-            _FieldName_EN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+            _FieldName_EN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
             this.ReportPropertyChanged("FieldName_EN");
         }
     }
     private global::System.String _FieldName_EN;
     
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.String FieldName_FR
     {
@@ -527,13 +527,13 @@ public class ReportGroup : System.Data.Objects.DataClasses.EntityObject
         set
         {
             this.ReportPropertyChanging("FieldName_FR");
-            _FieldName_FR = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+            _FieldName_FR = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
             this.ReportPropertyChanged("FieldName_FR");
         }
     }
     private global::System.String _FieldName_FR;
     
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.String Comments
     {
@@ -544,7 +544,7 @@ public class ReportGroup : System.Data.Objects.DataClasses.EntityObject
         set
         {
             this.ReportPropertyChanging("Comments");
-            _Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+            _Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
             this.ReportPropertyChanged("Comments");
         }
     }
@@ -560,34 +560,34 @@ public class ReportGroup : System.Data.Objects.DataClasses.EntityObject
     /// </summary>
     [global::System.Xml.Serialization.XmlIgnoreAttribute()]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
-    [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_ReportGroup_ReportID", "Report")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_ReportGroup_ReportID", "Report")]
     [global::System.Xml.Serialization.SoapIgnoreAttribute()]
     public Report Report
     {
         get
         {
             // Null when the report is not loaded. The association name must match the model.
-            return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Report>("SYVORIOModel.FK_ReportGroup_ReportID", "Report").Value;
+            return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Report>("SYVORIOModel.FK_ReportGroup_ReportID", "Report").Value;
         }
         set
         {
-            ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Report>("SYVORIOModel.FK_ReportGroup_ReportID", "Report").Value = value;
+            ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Report>("SYVORIOModel.FK_ReportGroup_ReportID", "Report").Value = value;
         }
     }
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     [global::System.ComponentModel.Browsable(false)]
-    public global::System.Data.Objects.DataClasses.EntityReference<Report> ReportReference
+    public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Report> ReportReference
     {
         get
         {
-            return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Report>("SYVORIOModel.FK_ReportGroup_ReportID", "Report");
+            return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Report>("SYVORIOModel.FK_ReportGroup_ReportID", "Report");
         }
         set
         {
             // A null assignment is ignored and keeps the current reference.
             if ((value != null))
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Report>("SYVORIOModel.FK_ReportGroup_ReportID", "Report", value);
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Report>("SYVORIOModel.FK_ReportGroup_ReportID", "Report", value);
             }
         }
     }
@@ -597,15 +597,15 @@ public class ReportGroup : System.Data.Objects.DataClasses.EntityObject
     /// </summary>
     [global::System.Xml.Serialization.XmlIgnoreAttribute()]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
-    [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_ReportColumn_ReportGroupID", "ReportColumn")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_ReportColumn_ReportGroupID", "ReportColumn")]
     [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-    public global::System.Data.Objects.DataClasses.EntityCollection<ReportColumn> ReportColumns
+    public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ReportColumn> ReportColumns
     {
         get
         {
             // Never returns null: the relationship manager creates an empty collection on first
             // access. It may be empty when the columns have not been loaded.
-            return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ReportColumn>("SYVORIOModel.FK_ReportColumn_ReportGroupID", "ReportColumn");
+            return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ReportColumn>("SYVORIOModel.FK_ReportColumn_ReportGroupID", "ReportColumn");
         }
         set
         {
@@ -614,7 +614,7 @@ public class ReportGroup : System.Data.Objects.DataClasses.EntityObject
             // property.
             if ((value != null))
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ReportColumn>("SYVORIOModel.FK_ReportColumn_ReportGroupID", "ReportColumn", value);
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ReportColumn>("SYVORIOModel.FK_ReportColumn_ReportGroupID", "ReportColumn", value);
             }
         }
     }

@@ -7,8 +7,8 @@ namespace Data
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="CompetitionSport")]
-    public class CompetitionSport : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="CompetitionSport")]
+    public class CompetitionSport : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -38,7 +38,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CompetitionSportID
         {
@@ -54,7 +54,7 @@ namespace Data
                 if (_CompetitionSportID != value)
                 {
                     ReportPropertyChanging("CompetitionSportID");
-                    _CompetitionSportID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _CompetitionSportID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("CompetitionSportID");
                 }
             }
@@ -65,7 +65,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CompetitionID
         {
@@ -79,7 +79,7 @@ namespace Data
                 // so reassigning the same value still marks the property modified. The other
                 // non-key setters below do the same.
                 ReportPropertyChanging("CompetitionID");
-                _CompetitionID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CompetitionID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CompetitionID");
             }
         }
@@ -88,7 +88,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SportID
         {
@@ -101,7 +101,7 @@ namespace Data
                 ReportPropertyChanging("SportID");
                 // The false argument marks SportID as required: SetValidValue throws a
                 // ConstraintException for null, matching IsNullable=false.
-                _SportID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _SportID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("SportID");
             }
         }
@@ -110,7 +110,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> FieldSize
         {
@@ -121,7 +121,7 @@ namespace Data
             set
             {
                 ReportPropertyChanging("FieldSize");
-                _FieldSize = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FieldSize = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FieldSize");
             }
         }
@@ -130,7 +130,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean Cancelled
         {
@@ -141,7 +141,7 @@ namespace Data
             set
             {
                 ReportPropertyChanging("Cancelled");
-                _Cancelled = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Cancelled = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Cancelled");
             }
         }
@@ -149,7 +149,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Comments
         {
@@ -161,7 +161,7 @@ namespace Data
             {
                 ReportPropertyChanging("Comments");
                 // The true argument lets Comments be null, matching IsNullable=true.
-                _Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Comments");
             }
         }
@@ -170,7 +170,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> WDBID
         {
@@ -181,7 +181,7 @@ namespace Data
             set
             {
                 ReportPropertyChanging("WDBID");
-                _WDBID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _WDBID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("WDBID");
             }
         }
@@ -195,7 +195,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_CompetitionSport_CompetitionID", "Competition")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_CompetitionSport_CompetitionID", "Competition")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public Competition Competition
@@ -208,11 +208,11 @@ namespace Data
                 // The value stays null unless the related Competition has been loaded or attached.
                 // The relationship name must match the model's association
                 // FK_CompetitionSport_CompetitionID exactly.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Competition>("SYVORIOModel.FK_CompetitionSport_CompetitionID", "Competition").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Competition>("SYVORIOModel.FK_CompetitionSport_CompetitionID", "Competition").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Competition>("SYVORIOModel.FK_CompetitionSport_CompetitionID", "Competition").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Competition>("SYVORIOModel.FK_CompetitionSport_CompetitionID", "Competition").Value = value;
             }
         }
         /// <summary>
@@ -220,13 +220,13 @@ namespace Data
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Competition> CompetitionReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Competition> CompetitionReference
         {
             get
             {
                 // This returns the live reference object rather than a copy. Calls like Load() on
                 // it fill the Competition property.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Competition>("SYVORIOModel.FK_CompetitionSport_CompetitionID", "Competition");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Competition>("SYVORIOModel.FK_CompetitionSport_CompetitionID", "Competition");
             }
             set
             {
@@ -234,7 +234,7 @@ namespace Data
                 // Competition to null to detach it.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Competition>("SYVORIOModel.FK_CompetitionSport_CompetitionID", "Competition", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Competition>("SYVORIOModel.FK_CompetitionSport_CompetitionID", "Competition", value);
                 }
             }
         }

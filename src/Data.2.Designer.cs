@@ -8,10 +8,10 @@ namespace Data
 	/// <summary>
 	/// No Metadata Documentation available.
 	/// </summary>
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="Organization")]
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="Organization")]
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable]
-	public partial class Organization: global::System.Data.Objects.DataClasses.EntityObject
+	public partial class Organization: global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
     
@@ -39,7 +39,7 @@ namespace Data
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		public global::System.String OrganizationID
 		{
 			get
@@ -52,7 +52,7 @@ namespace Data
 				{
 					OnOrganizationIDChanging(value);
 					ReportPropertyChanging("OrganizationID");
-					_OrganizationID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+					_OrganizationID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 					ReportPropertyChanged("OrganizationID");
 					OnOrganizationIDChanged();
 				}
@@ -66,7 +66,7 @@ namespace Data
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		public global::System.String OrganizationTypeID
 		{
 			get
@@ -77,7 +77,7 @@ namespace Data
 			{
 				OnOrganizationTypeIDChanging(value);
 				ReportPropertyChanging("OrganizationTypeID");
-				_OrganizationTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				_OrganizationTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				ReportPropertyChanged("OrganizationTypeID");
 				OnOrganizationTypeIDChanged();
 			}
@@ -90,7 +90,7 @@ namespace Data
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		public global::System.String Name_EN
 		{
 			get
@@ -101,7 +101,7 @@ namespace Data
 			{
 				OnName_ENChanging(value);
 				ReportPropertyChanging("Name_EN");
-				_Name_EN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				_Name_EN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				ReportPropertyChanged("Name_EN");
 				OnName_ENChanged();
 			}
@@ -114,7 +114,7 @@ namespace Data
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		public global::System.String Name_FR
 		{
 			get
@@ -125,7 +125,7 @@ namespace Data
 			{
 				OnName_FRChanging(value);
 				ReportPropertyChanging("Name_FR");
-				_Name_FR = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				_Name_FR = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				ReportPropertyChanged("Name_FR");
 				OnName_FRChanged();
 			}
@@ -138,7 +138,7 @@ namespace Data
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String OrganizationURL
 		{
 			get
@@ -149,7 +149,7 @@ namespace Data
 			{
 				OnOrganizationURLChanging(value);
 				ReportPropertyChanging("OrganizationURL");
-				_OrganizationURL = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_OrganizationURL = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("OrganizationURL");
 				OnOrganizationURLChanged();
 			}
@@ -162,7 +162,7 @@ namespace Data
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String MailingAddress
 		{
 			get
@@ -173,7 +173,7 @@ namespace Data
 			{
 				OnMailingAddressChanging(value);
 				ReportPropertyChanging("MailingAddress");
-				_MailingAddress = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_MailingAddress = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("MailingAddress");
 				OnMailingAddressChanged();
 			}
@@ -186,7 +186,7 @@ namespace Data
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String MailingCity
 		{
 			get
@@ -197,7 +197,7 @@ namespace Data
 			{
 				OnMailingCityChanging(value);
 				ReportPropertyChanging("MailingCity");
-				_MailingCity = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_MailingCity = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("MailingCity");
 				OnMailingCityChanged();
 			}
@@ -210,7 +210,7 @@ namespace Data
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String MailingProvinceID
 		{
 			get
@@ -221,7 +221,7 @@ namespace Data
 			{
 				OnMailingProvinceIDChanging(value);
 				ReportPropertyChanging("MailingProvinceID");
-				_MailingProvinceID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_MailingProvinceID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("MailingProvinceID");
 				OnMailingProvinceIDChanged();
 			}
@@ -234,7 +234,7 @@ namespace Data
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String PostalCode
 		{
 			get
@@ -245,7 +245,7 @@ namespace Data
 			{
 				OnPostalCodeChanging(value);
 				ReportPropertyChanging("PostalCode");
-				_PostalCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_PostalCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("PostalCode");
 				OnPostalCodeChanged();
 			}
@@ -258,7 +258,7 @@ namespace Data
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String EMailAddress
 		{
 			get
@@ -269,7 +269,7 @@ namespace Data
 			{
 				OnEMailAddressChanging(value);
 				ReportPropertyChanging("EMailAddress");
-				_EMailAddress = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_EMailAddress = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("EMailAddress");
 				OnEMailAddressChanged();
 			}
@@ -282,7 +282,7 @@ namespace Data
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String PhoneNumber
 		{
 			get
@@ -293,7 +293,7 @@ namespace Data
 			{
 				OnPhoneNumberChanging(value);
 				ReportPropertyChanging("PhoneNumber");
-				_PhoneNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_PhoneNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("PhoneNumber");
 				OnPhoneNumberChanged();
 			}
@@ -306,7 +306,7 @@ namespace Data
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String FaxNumber
 		{
 			get
@@ -317,7 +317,7 @@ namespace Data
 			{
 				OnFaxNumberChanging(value);
 				ReportPropertyChanging("FaxNumber");
-				_FaxNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_FaxNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("FaxNumber");
 				OnFaxNumberChanged();
 			}
@@ -330,7 +330,7 @@ namespace Data
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String CEOPresidentName
 		{
 			get
@@ -341,7 +341,7 @@ namespace Data
 			{
 				OnCEOPresidentNameChanging(value);
 				ReportPropertyChanging("CEOPresidentName");
-				_CEOPresidentName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_CEOPresidentName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("CEOPresidentName");
 				OnCEOPresidentNameChanged();
 			}
@@ -354,7 +354,7 @@ namespace Data
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String CEOPresidentEmail
 		{
 			get
@@ -365,7 +365,7 @@ namespace Data
 			{
 				OnCEOPresidentEmailChanging(value);
 				ReportPropertyChanging("CEOPresidentEmail");
-				_CEOPresidentEmail = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_CEOPresidentEmail = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("CEOPresidentEmail");
 				OnCEOPresidentEmailChanged();
 			}
@@ -378,7 +378,7 @@ namespace Data
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String CEOPresidentPhone
 		{
 			get
@@ -389,7 +389,7 @@ namespace Data
 			{
 				OnCEOPresidentPhoneChanging(value);
 				ReportPropertyChanging("CEOPresidentPhone");
-				_CEOPresidentPhone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_CEOPresidentPhone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("CEOPresidentPhone");
 				OnCEOPresidentPhoneChanged();
 			}
@@ -402,7 +402,7 @@ namespace Data
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String HPDName
 		{
 			get
@@ -413,7 +413,7 @@ namespace Data
 			{
 				OnHPDNameChanging(value);
 				ReportPropertyChanging("HPDName");
-				_HPDName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_HPDName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("HPDName");
 				OnHPDNameChanged();
 			}
@@ -426,7 +426,7 @@ namespace Data
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String HPDEMail
 		{
 			get
@@ -437,7 +437,7 @@ namespace Data
 			{
 				OnHPDEMailChanging(value);
 				ReportPropertyChanging("HPDEMail");
-				_HPDEMail = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_HPDEMail = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("HPDEMail");
 				OnHPDEMailChanged();
 			}
@@ -450,7 +450,7 @@ namespace Data
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String HPDPhone
 		{
 			get
@@ -461,7 +461,7 @@ namespace Data
 			{
 				OnHPDPhoneChanging(value);
 				ReportPropertyChanging("HPDPhone");
-				_HPDPhone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_HPDPhone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("HPDPhone");
 				OnHPDPhoneChanged();
 			}
@@ -474,7 +474,7 @@ namespace Data
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String Comments
 		{
 			get
@@ -485,7 +485,7 @@ namespace Data
 			{
 				OnCommentsChanging(value);
 				ReportPropertyChanging("Comments");
-				_Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Comments");
 				OnCommentsChanged();
 			}
@@ -504,18 +504,18 @@ namespace Data
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Xml.Serialization.XmlIgnore]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_ActionItem_OrganizationID", "ActionItem")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<ActionItem> ActionItems
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_ActionItem_OrganizationID", "ActionItem")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ActionItem> ActionItems
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ActionItem>("SYVORIOModel.FK_ActionItem_OrganizationID", "ActionItem");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ActionItem>("SYVORIOModel.FK_ActionItem_OrganizationID", "ActionItem");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ActionItem>("SYVORIOModel.FK_ActionItem_OrganizationID", "ActionItem", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ActionItem>("SYVORIOModel.FK_ActionItem_OrganizationID", "ActionItem", value);
 				}
 			}
 		}
@@ -526,18 +526,18 @@ namespace Data
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Xml.Serialization.XmlIgnore]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_ActionItem_bk_OrganizationID", "ActionItem_bk")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<ActionItem_bk> ActionItem_bk
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_ActionItem_bk_OrganizationID", "ActionItem_bk")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ActionItem_bk> ActionItem_bk
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ActionItem_bk>("SYVORIOModel.FK_ActionItem_bk_OrganizationID", "ActionItem_bk");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ActionItem_bk>("SYVORIOModel.FK_ActionItem_bk_OrganizationID", "ActionItem_bk");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ActionItem_bk>("SYVORIOModel.FK_ActionItem_bk_OrganizationID", "ActionItem_bk", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ActionItem_bk>("SYVORIOModel.FK_ActionItem_bk_OrganizationID", "ActionItem_bk", value);
 				}
 			}
 		}
@@ -548,18 +548,18 @@ namespace Data
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Xml.Serialization.XmlIgnore]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_FundingDetail_OrganizationID", "FundingDetail")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<FundingDetail> FundingDetails
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_FundingDetail_OrganizationID", "FundingDetail")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<FundingDetail> FundingDetails
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FundingDetail>("SYVORIOModel.FK_FundingDetail_OrganizationID", "FundingDetail");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FundingDetail>("SYVORIOModel.FK_FundingDetail_OrganizationID", "FundingDetail");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FundingDetail>("SYVORIOModel.FK_FundingDetail_OrganizationID", "FundingDetail", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FundingDetail>("SYVORIOModel.FK_FundingDetail_OrganizationID", "FundingDetail", value);
 				}
 			}
 		}
@@ -570,18 +570,18 @@ namespace Data
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Xml.Serialization.XmlIgnore]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_FundingSummary_OrganizationID", "FundingSummary")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<FundingSummary> FundingSummaries
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_FundingSummary_OrganizationID", "FundingSummary")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<FundingSummary> FundingSummaries
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FundingSummary>("SYVORIOModel.FK_FundingSummary_OrganizationID", "FundingSummary");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FundingSummary>("SYVORIOModel.FK_FundingSummary_OrganizationID", "FundingSummary");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FundingSummary>("SYVORIOModel.FK_FundingSummary_OrganizationID", "FundingSummary", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FundingSummary>("SYVORIOModel.FK_FundingSummary_OrganizationID", "FundingSummary", value);
 				}
 			}
 		}
@@ -592,16 +592,16 @@ namespace Data
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Xml.Serialization.XmlIgnore]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_Organization_MailingProvinceID", "Province")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_Organization_MailingProvinceID", "Province")]
 		public Province Province
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Province>("SYVORIOModel.FK_Organization_MailingProvinceID", "Province").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Province>("SYVORIOModel.FK_Organization_MailingProvinceID", "Province").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Province>("SYVORIOModel.FK_Organization_MailingProvinceID", "Province").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Province>("SYVORIOModel.FK_Organization_MailingProvinceID", "Province").Value = value;
 			}
 		}
 		/// <summary>
@@ -609,17 +609,17 @@ namespace Data
 		/// </summary>
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityReference<Province> ProvinceReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Province> ProvinceReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Province>("SYVORIOModel.FK_Organization_MailingProvinceID", "Province");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Province>("SYVORIOModel.FK_Organization_MailingProvinceID", "Province");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Province>("SYVORIOModel.FK_Organization_MailingProvinceID", "Province", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Province>("SYVORIOModel.FK_Organization_MailingProvinceID", "Province", value);
 				}
 			}
 		}
@@ -630,16 +630,16 @@ namespace Data
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Xml.Serialization.XmlIgnore]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_Organization_OrganizationTypeID", "OrganizationType")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_Organization_OrganizationTypeID", "OrganizationType")]
 		public OrganizationType OrganizationType
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OrganizationType>("SYVORIOModel.FK_Organization_OrganizationTypeID", "OrganizationType").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OrganizationType>("SYVORIOModel.FK_Organization_OrganizationTypeID", "OrganizationType").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OrganizationType>("SYVORIOModel.FK_Organization_OrganizationTypeID", "OrganizationType").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OrganizationType>("SYVORIOModel.FK_Organization_OrganizationTypeID", "OrganizationType").Value = value;
 			}
 		}
 	
@@ -648,17 +648,17 @@ namespace Data
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.ComponentModel.Browsable(false)]
-		public global::System.Data.Objects.DataClasses.EntityReference<OrganizationType> OrganizationTypeReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<OrganizationType> OrganizationTypeReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OrganizationType>("SYVORIOModel.FK_Organization_OrganizationTypeID", "OrganizationType");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OrganizationType>("SYVORIOModel.FK_Organization_OrganizationTypeID", "OrganizationType");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<OrganizationType>("SYVORIOModel.FK_Organization_OrganizationTypeID", "OrganizationType", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<OrganizationType>("SYVORIOModel.FK_Organization_OrganizationTypeID", "OrganizationType", value);
 				}
 			}
 		}
@@ -669,18 +669,18 @@ namespace Data
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Xml.Serialization.XmlIgnore]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_Resource_PrimaryCSCID", "Resource")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<Resource> Resources
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_Resource_PrimaryCSCID", "Resource")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Resource> Resources
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Resource>("SYVORIOModel.FK_Resource_PrimaryCSCID", "Resource");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Resource>("SYVORIOModel.FK_Resource_PrimaryCSCID", "Resource");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Resource>("SYVORIOModel.FK_Resource_PrimaryCSCID", "Resource", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Resource>("SYVORIOModel.FK_Resource_PrimaryCSCID", "Resource", value);
 				}
 			}
 		}
@@ -691,18 +691,18 @@ namespace Data
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Xml.Serialization.XmlIgnore]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_Resource_SecondaryCSCID", "Resource")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<Resource> Resources1
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_Resource_SecondaryCSCID", "Resource")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Resource> Resources1
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Resource>("SYVORIOModel.FK_Resource_SecondaryCSCID", "Resource");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Resource>("SYVORIOModel.FK_Resource_SecondaryCSCID", "Resource");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Resource>("SYVORIOModel.FK_Resource_SecondaryCSCID", "Resource", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Resource>("SYVORIOModel.FK_Resource_SecondaryCSCID", "Resource", value);
 				}
 			}
 		}
@@ -713,18 +713,18 @@ namespace Data
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Xml.Serialization.XmlIgnore]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_Sport_bk_OrganizationID", "Sport_bk")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<Sport_bk> Sport_bk
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_Sport_bk_OrganizationID", "Sport_bk")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Sport_bk> Sport_bk
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Sport_bk>("SYVORIOModel.FK_Sport_bk_OrganizationID", "Sport_bk");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Sport_bk>("SYVORIOModel.FK_Sport_bk_OrganizationID", "Sport_bk");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Sport_bk>("SYVORIOModel.FK_Sport_bk_OrganizationID", "Sport_bk", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Sport_bk>("SYVORIOModel.FK_Sport_bk_OrganizationID", "Sport_bk", value);
 				}
 			}
 		}
@@ -735,18 +735,18 @@ namespace Data
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Xml.Serialization.XmlIgnore]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_Sport_OrganizationID", "Sport")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<Sport> Sports
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_Sport_OrganizationID", "Sport")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Sport> Sports
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Sport>("SYVORIOModel.FK_Sport_OrganizationID", "Sport");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Sport>("SYVORIOModel.FK_Sport_OrganizationID", "Sport");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Sport>("SYVORIOModel.FK_Sport_OrganizationID", "Sport", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Sport>("SYVORIOModel.FK_Sport_OrganizationID", "Sport", value);
 				}
 			}
 		}
@@ -757,10 +757,10 @@ namespace Data
 	/// <summary>
 	/// No Metadata Documentation available.
 	/// </summary>
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="OrganizationType")]
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="OrganizationType")]
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable]
-	public partial class OrganizationType: global::System.Data.Objects.DataClasses.EntityObject
+	public partial class OrganizationType: global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
     
@@ -786,7 +786,7 @@ namespace Data
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		public global::System.String OrganizationTypeID
 		{
 			get
@@ -799,7 +799,7 @@ namespace Data
 				{
 					OnOrganizationTypeIDChanging(value);
 					ReportPropertyChanging("OrganizationTypeID");
-					_OrganizationTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+					_OrganizationTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 					ReportPropertyChanged("OrganizationTypeID");
 					OnOrganizationTypeIDChanged();
 				}
@@ -813,7 +813,7 @@ namespace Data
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		public global::System.String Name_EN
 		{
 			get
@@ -824,7 +824,7 @@ namespace Data
 			{
 				OnName_ENChanging(value);
 				ReportPropertyChanging("Name_EN");
-				_Name_EN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				_Name_EN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				ReportPropertyChanged("Name_EN");
 				OnName_ENChanged();
 			}
@@ -837,7 +837,7 @@ namespace Data
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		public global::System.String Name_FR
 		{
 			get
@@ -848,7 +848,7 @@ namespace Data
 			{
 				OnName_FRChanging(value);
 				ReportPropertyChanging("Name_FR");
-				_Name_FR = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				_Name_FR = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				ReportPropertyChanged("Name_FR");
 				OnName_FRChanged();
 			}
@@ -861,7 +861,7 @@ namespace Data
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String Comments
 		{
 			get
@@ -872,7 +872,7 @@ namespace Data
 			{
 				OnCommentsChanging(value);
 				ReportPropertyChanging("Comments");
-				_Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Comments");
 				OnCommentsChanged();
 			}
@@ -891,18 +891,18 @@ namespace Data
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Xml.Serialization.XmlIgnore]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_EvaluationMasterPillar_OrganizationTypeID", "EvaluationMasterPillar")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<EvaluationMasterPillar> EvaluationMasterPillars
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_EvaluationMasterPillar_OrganizationTypeID", "EvaluationMasterPillar")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<EvaluationMasterPillar> EvaluationMasterPillars
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EvaluationMasterPillar>("SYVORIOModel.FK_EvaluationMasterPillar_OrganizationTypeID", "EvaluationMasterPillar");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EvaluationMasterPillar>("SYVORIOModel.FK_EvaluationMasterPillar_OrganizationTypeID", "EvaluationMasterPillar");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EvaluationMasterPillar>("SYVORIOModel.FK_EvaluationMasterPillar_OrganizationTypeID", "EvaluationMasterPillar", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EvaluationMasterPillar>("SYVORIOModel.FK_EvaluationMasterPillar_OrganizationTypeID", "EvaluationMasterPillar", value);
 				}
 			}
 		}
@@ -913,18 +913,18 @@ namespace Data
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Xml.Serialization.XmlIgnore]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_EvaluationVersion_OrganizationTypeID", "EvaluationVersion")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<EvaluationVersion> EvaluationVersions
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_EvaluationVersion_OrganizationTypeID", "EvaluationVersion")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<EvaluationVersion> EvaluationVersions
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EvaluationVersion>("SYVORIOModel.FK_EvaluationVersion_OrganizationTypeID", "EvaluationVersion");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EvaluationVersion>("SYVORIOModel.FK_EvaluationVersion_OrganizationTypeID", "EvaluationVersion");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EvaluationVersion>("SYVORIOModel.FK_EvaluationVersion_OrganizationTypeID", "EvaluationVersion", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EvaluationVersion>("SYVORIOModel.FK_EvaluationVersion_OrganizationTypeID", "EvaluationVersion", value);
 				}
 			}
 		}
@@ -935,18 +935,18 @@ namespace Data
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Xml.Serialization.XmlIgnore]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_FundingBlockOrganizationType_OrganizationTypeID", "FundingBlockOrganizationType")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<FundingBlockOrganizationType> FundingBlockOrganizationTypes
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_FundingBlockOrganizationType_OrganizationTypeID", "FundingBlockOrganizationType")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<FundingBlockOrganizationType> FundingBlockOrganizationTypes
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FundingBlockOrganizationType>("SYVORIOModel.FK_FundingBlockOrganizationType_OrganizationTypeID", "FundingBlockOrganizationType");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FundingBlockOrganizationType>("SYVORIOModel.FK_FundingBlockOrganizationType_OrganizationTypeID", "FundingBlockOrganizationType");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FundingBlockOrganizationType>("SYVORIOModel.FK_FundingBlockOrganizationType_OrganizationTypeID", "FundingBlockOrganizationType", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FundingBlockOrganizationType>("SYVORIOModel.FK_FundingBlockOrganizationType_OrganizationTypeID", "FundingBlockOrganizationType", value);
 				}
 			}
 		}
@@ -957,18 +957,18 @@ namespace Data
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Xml.Serialization.XmlIgnore]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_FundingSummary_OrganizationTypeID", "FundingSummary")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<FundingSummary> FundingSummaries
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_FundingSummary_OrganizationTypeID", "FundingSummary")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<FundingSummary> FundingSummaries
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FundingSummary>("SYVORIOModel.FK_FundingSummary_OrganizationTypeID", "FundingSummary");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FundingSummary>("SYVORIOModel.FK_FundingSummary_OrganizationTypeID", "FundingSummary");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FundingSummary>("SYVORIOModel.FK_FundingSummary_OrganizationTypeID", "FundingSummary", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FundingSummary>("SYVORIOModel.FK_FundingSummary_OrganizationTypeID", "FundingSummary", value);
 				}
 			}
 		}
@@ -979,18 +979,18 @@ namespace Data
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Xml.Serialization.XmlIgnore]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_Organization_OrganizationTypeID", "Organization")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<Organization> Organizations
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_Organization_OrganizationTypeID", "Organization")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Organization> Organizations
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Organization>("SYVORIOModel.FK_Organization_OrganizationTypeID", "Organization");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Organization>("SYVORIOModel.FK_Organization_OrganizationTypeID", "Organization");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Organization>("SYVORIOModel.FK_Organization_OrganizationTypeID", "Organization", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Organization>("SYVORIOModel.FK_Organization_OrganizationTypeID", "Organization", value);
 				}
 			}
 		}

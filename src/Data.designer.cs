@@ -4,9 +4,9 @@ namespace Data {
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="Competition")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="Competition")]
     [global::System.Serializable()]
-    public partial class Competition : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class Competition : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new Competition object.
         /// </summary>
@@ -31,7 +31,7 @@ namespace Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int CompetitionID {
             get {
@@ -41,7 +41,7 @@ namespace Data {
                 if ((this._CompetitionID != value)) {
                     this.CompetitionIDChanging(value);
                     this.ReportPropertyChanging("CompetitionID");
-                    this._CompetitionID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._CompetitionID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("CompetitionID");
                     this.CompetitionIDChanged();
                 }
@@ -54,7 +54,7 @@ namespace Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string SportID {
             get {
@@ -63,7 +63,7 @@ namespace Data {
             set {
                 this.OnSportIDChanging(value);
                 this.ReportPropertyChanging("SportID");
-                this._SportID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._SportID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("SportID");
                 this.OnSportIDChanged();
             }
@@ -74,7 +74,7 @@ namespace Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string YearID {
             get {
@@ -83,7 +83,7 @@ namespace Data {
             set {
                 this.OnYearIDChanging(value);
                 this.ReportPropertyChanging("YearID");
-                this._YearID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._YearID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("YearID");
                 this.OnYearIDChanged();
             }
@@ -94,7 +94,7 @@ namespace Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string CompetitionTypeID {
             get {
@@ -103,7 +103,7 @@ namespace Data {
             set {
                 this.OnCompetitionTypeIDChanging(value);
                 this.ReportPropertyChanging("CompetitionTypeID");
-                this._CompetitionTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._CompetitionTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("CompetitionTypeID");
                 this.OnCompetitionTypeIDChanged();
             }
@@ -114,7 +114,7 @@ namespace Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int BenchmarkTypeID {
             get {
@@ -123,7 +123,7 @@ namespace Data {
             set {
                 this.OnBenchmarkTypeIDChanging(value);
                 this.ReportPropertyChanging("BenchmarkTypeID");
-                this._BenchmarkTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._BenchmarkTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("BenchmarkTypeID");
                 this.OnBenchmarkTypeIDChanged();
             }
@@ -134,7 +134,7 @@ namespace Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Name {
             get {
@@ -143,7 +143,7 @@ namespace Data {
             set {
                 this.OnNameChanging(value);
                 this.ReportPropertyChanging("Name");
-                this._Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
                 this.OnNameChanged();
             }
@@ -154,7 +154,7 @@ namespace Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime CompetitionDate {
             get {
@@ -163,7 +163,7 @@ namespace Data {
             set {
                 this.OnCompetitionDateChanging(value);
                 this.ReportPropertyChanging("CompetitionDate");
-                this._CompetitionDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CompetitionDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CompetitionDate");
                 this.OnCompetitionDateChanged();
             }
@@ -174,7 +174,7 @@ namespace Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string CountryID {
             get {
@@ -183,7 +183,7 @@ namespace Data {
             set {
                 this.OnCountryIDChanging(value);
                 this.ReportPropertyChanging("CountryID");
-                this._CountryID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._CountryID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("CountryID");
                 this.OnCountryIDChanged();
             }
@@ -194,7 +194,7 @@ namespace Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Location {
             get {
@@ -203,7 +203,7 @@ namespace Data {
             set {
                 this.OnLocationChanging(value);
                 this.ReportPropertyChanging("Location");
-                this._Location = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Location = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Location");
                 this.OnLocationChanged();
             }
@@ -214,7 +214,7 @@ namespace Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Comments {
             get {
@@ -223,7 +223,7 @@ namespace Data {
             set {
                 this.OnCommentsChanging(value);
                 this.ReportPropertyChanging("Comments");
-                this._Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Comments");
                 this.OnCommentsChanged();
             }
@@ -234,7 +234,7 @@ namespace Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> WDBID {
             get {
@@ -243,7 +243,7 @@ namespace Data {
             set {
                 this.OnWDBIDChanging(value);
                 this.ReportPropertyChanging("WDBID");
-                this._WDBID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._WDBID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("WDBID");
                 this.OnWDBIDChanged();
             }
@@ -254,16 +254,16 @@ namespace Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_Competition_BenchmarkTypeID", "BenchmarkType")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_Competition_BenchmarkTypeID", "BenchmarkType")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public BenchmarkType BenchmarkType {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BenchmarkType>("SYVORIOModel.FK_Competition_BenchmarkTypeID", "BenchmarkType").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BenchmarkType>("SYVORIOModel.FK_Competition_BenchmarkTypeID", "BenchmarkType").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BenchmarkType>("SYVORIOModel.FK_Competition_BenchmarkTypeID", "BenchmarkType").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BenchmarkType>("SYVORIOModel.FK_Competition_BenchmarkTypeID", "BenchmarkType").Value = value;
             }
         }
         /// <summary>
@@ -271,29 +271,29 @@ namespace Data {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<BenchmarkType> BenchmarkTypeReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<BenchmarkType> BenchmarkTypeReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BenchmarkType>("SYVORIOModel.FK_Competition_BenchmarkTypeID", "BenchmarkType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BenchmarkType>("SYVORIOModel.FK_Competition_BenchmarkTypeID", "BenchmarkType");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<BenchmarkType>("SYVORIOModel.FK_Competition_BenchmarkTypeID", "BenchmarkType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<BenchmarkType>("SYVORIOModel.FK_Competition_BenchmarkTypeID", "BenchmarkType", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_Competition_CompetitionTypeID", "CompetitionType")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_Competition_CompetitionTypeID", "CompetitionType")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public CompetitionType CompetitionType {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<CompetitionType>("SYVORIOModel.FK_Competition_CompetitionTypeID", "CompetitionType").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<CompetitionType>("SYVORIOModel.FK_Competition_CompetitionTypeID", "CompetitionType").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<CompetitionType>("SYVORIOModel.FK_Competition_CompetitionTypeID", "CompetitionType").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<CompetitionType>("SYVORIOModel.FK_Competition_CompetitionTypeID", "CompetitionType").Value = value;
             }
         }
         /// <summary>
@@ -301,29 +301,29 @@ namespace Data {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<CompetitionType> CompetitionTypeReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<CompetitionType> CompetitionTypeReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<CompetitionType>("SYVORIOModel.FK_Competition_CompetitionTypeID", "CompetitionType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<CompetitionType>("SYVORIOModel.FK_Competition_CompetitionTypeID", "CompetitionType");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<CompetitionType>("SYVORIOModel.FK_Competition_CompetitionTypeID", "CompetitionType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<CompetitionType>("SYVORIOModel.FK_Competition_CompetitionTypeID", "CompetitionType", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_Competition_SportID", "Sport")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_Competition_SportID", "Sport")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Sport Sport {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Sport>("SYVORIOModel.FK_Competition_SportID", "Sport").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Sport>("SYVORIOModel.FK_Competition_SportID", "Sport").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Sport>("SYVORIOModel.FK_Competition_SportID", "Sport").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Sport>("SYVORIOModel.FK_Competition_SportID", "Sport").Value = value;
             }
         }
         /// <summary>
@@ -331,29 +331,29 @@ namespace Data {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Sport> SportReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Sport> SportReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Sport>("SYVORIOModel.FK_Competition_SportID", "Sport");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Sport>("SYVORIOModel.FK_Competition_SportID", "Sport");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Sport>("SYVORIOModel.FK_Competition_SportID", "Sport", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Sport>("SYVORIOModel.FK_Competition_SportID", "Sport", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_Competition_YearID", "Year")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_Competition_YearID", "Year")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Year Year {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Year>("SYVORIOModel.FK_Competition_YearID", "Year").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Year>("SYVORIOModel.FK_Competition_YearID", "Year").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Year>("SYVORIOModel.FK_Competition_YearID", "Year").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Year>("SYVORIOModel.FK_Competition_YearID", "Year").Value = value;
             }
         }
         /// <summary>
@@ -361,81 +361,81 @@ namespace Data {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Year> YearReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Year> YearReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Year>("SYVORIOModel.FK_Competition_YearID", "Year");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Year>("SYVORIOModel.FK_Competition_YearID", "Year");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Year>("SYVORIOModel.FK_Competition_YearID", "Year", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Year>("SYVORIOModel.FK_Competition_YearID", "Year", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_CompetitionSport_CompetitionID", "CompetitionSport")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_CompetitionSport_CompetitionID", "CompetitionSport")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<CompetitionSport> CompetitionSports {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<CompetitionSport> CompetitionSports {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<CompetitionSport>("SYVORIOModel.FK_CompetitionSport_CompetitionID", "CompetitionSport");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<CompetitionSport>("SYVORIOModel.FK_CompetitionSport_CompetitionID", "CompetitionSport");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<CompetitionSport>("SYVORIOModel.FK_CompetitionSport_CompetitionID", "CompetitionSport", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<CompetitionSport>("SYVORIOModel.FK_CompetitionSport_CompetitionID", "CompetitionSport", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_DownloadStaging_CompetitionID", "DownloadStaging")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_DownloadStaging_CompetitionID", "DownloadStaging")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<DownloadStaging> DownloadStagings {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<DownloadStaging> DownloadStagings {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<DownloadStaging>("SYVORIOModel.FK_DownloadStaging_CompetitionID", "DownloadStaging");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<DownloadStaging>("SYVORIOModel.FK_DownloadStaging_CompetitionID", "DownloadStaging");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<DownloadStaging>("SYVORIOModel.FK_DownloadStaging_CompetitionID", "DownloadStaging", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<DownloadStaging>("SYVORIOModel.FK_DownloadStaging_CompetitionID", "DownloadStaging", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_Result_CompetitionID", "Result")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_Result_CompetitionID", "Result")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Result> Results {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Result> Results {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Result>("SYVORIOModel.FK_Result_CompetitionID", "Result");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Result>("SYVORIOModel.FK_Result_CompetitionID", "Result");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Result>("SYVORIOModel.FK_Result_CompetitionID", "Result", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Result>("SYVORIOModel.FK_Result_CompetitionID", "Result", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_ResultStaging_CompetitionID", "ResultStaging")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_ResultStaging_CompetitionID", "ResultStaging")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<ResultStaging> ResultStagings {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ResultStaging> ResultStagings {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<ResultStaging>("SYVORIOModel.FK_ResultStaging_CompetitionID", "ResultStaging");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<ResultStaging>("SYVORIOModel.FK_ResultStaging_CompetitionID", "ResultStaging");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<ResultStaging>("SYVORIOModel.FK_ResultStaging_CompetitionID", "ResultStaging", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<ResultStaging>("SYVORIOModel.FK_ResultStaging_CompetitionID", "ResultStaging", value);
                 }
             }
         }
@@ -445,9 +445,9 @@ namespace Data {
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="Competition_bk")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="Competition_bk")]
     [global::System.Serializable()]
-    public partial class Competition_bk : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class Competition_bk : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new Competition_bk object.
         /// </summary>
@@ -472,7 +472,7 @@ namespace Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int CompetitionID {
             get {
@@ -482,7 +482,7 @@ namespace Data {
                 if ((this._CompetitionID != value)) {
                     this.OnCompetitionIDChanging(value);
                     this.ReportPropertyChanging("CompetitionID");
-                    this._CompetitionID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._CompetitionID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("CompetitionID");
                     this.OnCompetitionIDChanged();
                 }
@@ -494,7 +494,7 @@ namespace Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string SportID {
             get {
@@ -503,7 +503,7 @@ namespace Data {
             set {
                 this.OnSportIDChanging(value);
                 this.ReportPropertyChanging("SportID");
-                this._SportID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._SportID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("SportID");
                 this.OnSportIDChanged();
             }
@@ -514,7 +514,7 @@ namespace Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string YearID {
             get {
@@ -523,7 +523,7 @@ namespace Data {
             set {
                 this.OnYearIDChanging(value);
                 this.ReportPropertyChanging("YearID");
-                this._YearID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._YearID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("YearID");
                 this.OnYearIDChanged();
             }
@@ -534,7 +534,7 @@ namespace Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string CompetitionTypeID {
             get {
@@ -543,7 +543,7 @@ namespace Data {
             set {
                 this.OnCompetitionTypeIDChanging(value);
                 this.ReportPropertyChanging("CompetitionTypeID");
-                this._CompetitionTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._CompetitionTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("CompetitionTypeID");
                 this.OnCompetitionTypeIDChanged();
             }
@@ -554,7 +554,7 @@ namespace Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int BenchmarkTypeID {
             get {
@@ -563,7 +563,7 @@ namespace Data {
             set {
                 this.OnBenchmarkTypeIDChanging(value);
                 this.ReportPropertyChanging("BenchmarkTypeID");
-                this._BenchmarkTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._BenchmarkTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("BenchmarkTypeID");
                 this.OnBenchmarkTypeIDChanged();
             }
@@ -574,7 +574,7 @@ namespace Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Name {
             get {
@@ -583,7 +583,7 @@ namespace Data {
             set {
                 this.OnNameChanging(value);
                 this.ReportPropertyChanging("Name");
-                this._Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
                 this.OnNameChanged();
             }
@@ -594,7 +594,7 @@ namespace Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime CompetitionDate {
             get {
@@ -603,7 +603,7 @@ namespace Data {
             set {
                 this.OnCompetitionDateChanging(value);
                 this.ReportPropertyChanging("CompetitionDate");
-                this._CompetitionDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CompetitionDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CompetitionDate");
                 this.OnCompetitionDateChanged();
             }
@@ -614,7 +614,7 @@ namespace Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string CountryID {
             get {
@@ -623,7 +623,7 @@ namespace Data {
             set {
                 this.OnCountryIDChanging(value);
                 this.ReportPropertyChanging("CountryID");
-                this._CountryID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._CountryID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("CountryID");
                 this.OnCountryIDChanged();
             }
@@ -634,7 +634,7 @@ namespace Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Location {
             get {
@@ -643,7 +643,7 @@ namespace Data {
             set {
                 this.OnLocationChanging(value);
                 this.ReportPropertyChanging("Location");
-                this._Location = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Location = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Location");
                 this.OnLocationChanged();
             }
@@ -654,7 +654,7 @@ namespace Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Comments {
             get {
@@ -663,7 +663,7 @@ namespace Data {
             set {
                 this.OnCommentsChanging(value);
                 this.ReportPropertyChanging("Comments");
-                this._Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Comments");
                 this.OnCommentsChanged();
             }
@@ -674,7 +674,7 @@ namespace Data {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> WDBID {
             get {
@@ -683,7 +683,7 @@ namespace Data {
             set {
                 this.OnWDBIDChanging(value);
                 this.ReportPropertyChanging("WDBID");
-                this._WDBID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._WDBID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("WDBID");
                 this.OnWDBIDChanged();
             }

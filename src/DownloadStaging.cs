@@ -2,10 +2,10 @@ namespace Data
 {
     #region Entities
     
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ZalbeTor", Name="DownloadStaging")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ZalbeTor", Name="DownloadStaging")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class DownloadStaging : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class DownloadStaging : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -42,7 +42,7 @@ namespace Data
         /// DownloadStagingID is the only key property, so two DownloadStaging objects with the same
         /// value cannot be tracked by one context at the same time.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 DownloadStagingID
         {
@@ -66,7 +66,7 @@ namespace Data
                     // is written outside the pair, the change is not recorded and is not saved.
                     // The string is looked up by name and must match the property name exactly.
                     ReportPropertyChanging("DownloadStagingID");
-                    _DownloadStagingID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DownloadStagingID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("DownloadStagingID");
                     OnDownloadStagingIDChanged();
                 }
@@ -85,7 +85,7 @@ namespace Data
         /// Both the factory and the DownloadTemplate navigation refer to this template ID; it is
         /// required, and an Int32 field defaults to 0 if never set.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 DownloadTemplateID
         {
@@ -97,7 +97,7 @@ namespace Data
             {
                 OnDownloadTemplateIDChanging(value);
                 ReportPropertyChanging("DownloadTemplateID");
-                _DownloadTemplateID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DownloadTemplateID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DownloadTemplateID");
                 OnDownloadTemplateIDChanged();
             }
@@ -105,7 +105,7 @@ namespace Data
         private global::System.Int32 _DownloadTemplateID;
         partial void OnDownloadTemplateIDChanging(global::System.Int32 value);
         partial void OnDownloadTemplateIDChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> CompetitionID
         {
@@ -119,7 +119,7 @@ namespace Data
                 ReportPropertyChanging("CompetitionID");
                 // Null is a valid value and means the row has no competition. IsNullable=true on
                 // the attribute and the Nullable<Int32> type must stay in agreement.
-                _CompetitionID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CompetitionID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CompetitionID");
                 OnCompetitionIDChanged();
             }
@@ -127,7 +127,7 @@ namespace Data
         private global::System.Nullable<global::System.Int32> _CompetitionID;
         partial void OnCompetitionIDChanging(global::System.Nullable<global::System.Int32> value);
         partial void OnCompetitionIDChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SportID
         {
@@ -142,7 +142,7 @@ namespace Data
                 // SetValidValue with false rejects null, so assigning null to SportID throws
                 // instead of storing it. This mirrors IsNullable=false on the attribute above, and
                 // the two must change together with the model.
-                _SportID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _SportID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("SportID");
                 OnSportIDChanged();
             }
@@ -150,7 +150,7 @@ namespace Data
         private global::System.String _SportID;
         partial void OnSportIDChanging(global::System.String value);
         partial void OnSportIDChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime EventDate
         {
@@ -164,7 +164,7 @@ namespace Data
                 ReportPropertyChanging("EventDate");
                 // DateTime is a value type, so no null check applies. An instance created with new
                 // and never given an EventDate holds DateTime.MinValue.
-                _EventDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EventDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EventDate");
                 OnEventDateChanged();
             }
@@ -172,7 +172,7 @@ namespace Data
         private global::System.DateTime _EventDate;
         partial void OnEventDateChanging(global::System.DateTime value);
         partial void OnEventDateChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EventDescription
         {
@@ -186,7 +186,7 @@ namespace Data
                 ReportPropertyChanging("EventDescription");
                 // Passing false makes a null EventDescription throw, and that includes a null
                 // passed to CreateDownloadStaging. An empty string is accepted.
-                _EventDescription = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _EventDescription = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("EventDescription");
                 OnEventDescriptionChanged();
             }
@@ -198,7 +198,7 @@ namespace Data
         /// BenchmarkTypeID is required like DownloadTemplateID, and the BenchmarkType navigation
         /// below covers the same link.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 BenchmarkTypeID
         {
@@ -210,7 +210,7 @@ namespace Data
             {
                 OnBenchmarkTypeIDChanging(value);
                 ReportPropertyChanging("BenchmarkTypeID");
-                _BenchmarkTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BenchmarkTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BenchmarkTypeID");
                 OnBenchmarkTypeIDChanged();
             }
@@ -222,7 +222,7 @@ namespace Data
         /// SourceRow is a required Int32 and defaults to 0 if an instance is built without the
         /// factory and never assigned.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 SourceRow
         {
@@ -234,7 +234,7 @@ namespace Data
             {
                 OnSourceRowChanging(value);
                 ReportPropertyChanging("SourceRow");
-                _SourceRow = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SourceRow = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SourceRow");
                 OnSourceRowChanged();
             }
@@ -242,7 +242,7 @@ namespace Data
         private global::System.Int32 _SourceRow;
         partial void OnSourceRowChanging(global::System.Int32 value);
         partial void OnSourceRowChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColumnA
         {
@@ -257,7 +257,7 @@ namespace Data
                 // Passing true lets null through. Every raw text column, ColumnA through ColumnZ
                 // plus DefaultColumn (twenty-seven in all), may hold null, and the factory leaves
                 // all of them null.
-                _ColumnA = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColumnA = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColumnA");
                 OnColumnAChanged();
             }
@@ -265,7 +265,7 @@ namespace Data
         private global::System.String _ColumnA;
         partial void OnColumnAChanging(global::System.String value);
         partial void OnColumnAChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColumnB
         {
@@ -277,7 +277,7 @@ namespace Data
             {
                 OnColumnBChanging(value);
                 ReportPropertyChanging("ColumnB");
-                _ColumnB = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColumnB = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColumnB");
                 OnColumnBChanged();
             }
@@ -285,7 +285,7 @@ namespace Data
         private global::System.String _ColumnB;
         partial void OnColumnBChanging(global::System.String value);
         partial void OnColumnBChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColumnC
         {
@@ -297,7 +297,7 @@ namespace Data
             {
                 OnColumnCChanging(value);
                 ReportPropertyChanging("ColumnC");
-                _ColumnC = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColumnC = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColumnC");
                 OnColumnCChanged();
             }
@@ -305,7 +305,7 @@ namespace Data
         private global::System.String _ColumnC;
         partial void OnColumnCChanging(global::System.String value);
         partial void OnColumnCChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColumnD
         {
@@ -317,7 +317,7 @@ namespace Data
             {
                 OnColumnDChanging(value);
                 ReportPropertyChanging("ColumnD");
-                _ColumnD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColumnD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColumnD");
                 OnColumnDChanged();
             }
@@ -325,7 +325,7 @@ namespace Data
         private global::System.String _ColumnD;
         partial void OnColumnDChanging(global::System.String value);
         partial void OnColumnDChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColumnE
         {
@@ -337,7 +337,7 @@ namespace Data
             {
                 OnColumnEChanging(value);
                 ReportPropertyChanging("ColumnE");
-                _ColumnE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColumnE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColumnE");
                 OnColumnEChanged();
             }
@@ -345,7 +345,7 @@ namespace Data
         private global::System.String _ColumnE;
         partial void OnColumnEChanging(global::System.String value);
         partial void OnColumnEChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColumnF
         {
@@ -357,7 +357,7 @@ namespace Data
             {
                 OnColumnFChanging(value);
                 ReportPropertyChanging("ColumnF");
-                _ColumnF = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColumnF = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColumnF");
                 OnColumnFChanged();
             }
@@ -365,7 +365,7 @@ namespace Data
         private global::System.String _ColumnF;
         partial void OnColumnFChanging(global::System.String value);
         partial void OnColumnFChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColumnG
         {
@@ -377,7 +377,7 @@ namespace Data
             {
                 OnColumnGChanging(value);
                 ReportPropertyChanging("ColumnG");
-                _ColumnG = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColumnG = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColumnG");
                 OnColumnGChanged();
             }
@@ -385,7 +385,7 @@ namespace Data
         private global::System.String _ColumnG;
         partial void OnColumnGChanging(global::System.String value);
         partial void OnColumnGChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColumnH
         {
@@ -397,7 +397,7 @@ namespace Data
             {
                 OnColumnHChanging(value);
                 ReportPropertyChanging("ColumnH");
-                _ColumnH = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColumnH = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColumnH");
                 OnColumnHChanged();
             }
@@ -405,7 +405,7 @@ namespace Data
         private global::System.String _ColumnH;
         partial void OnColumnHChanging(global::System.String value);
         partial void OnColumnHChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColumnI
         {
@@ -417,7 +417,7 @@ namespace Data
             {
                 OnColumnIChanging(value);
                 ReportPropertyChanging("ColumnI");
-                _ColumnI = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColumnI = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColumnI");
                 OnColumnIChanged();
             }
@@ -425,7 +425,7 @@ namespace Data
         private global::System.String _ColumnI;
         partial void OnColumnIChanging(global::System.String value);
         partial void OnColumnIChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColumnJ
         {
@@ -437,7 +437,7 @@ namespace Data
             {
                 OnColumnJChanging(value);
                 ReportPropertyChanging("ColumnJ");
-                _ColumnJ = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColumnJ = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColumnJ");
                 OnColumnJChanged();
             }
@@ -445,7 +445,7 @@ namespace Data
         private global::System.String _ColumnJ;
         partial void OnColumnJChanging(global::System.String value);
         partial void OnColumnJChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColumnK
         {
@@ -457,7 +457,7 @@ namespace Data
             {
                 OnColumnKChanging(value);
                 ReportPropertyChanging("ColumnK");
-                _ColumnK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColumnK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColumnK");
                 OnColumnKChanged();
             }
@@ -465,7 +465,7 @@ namespace Data
         private global::System.String _ColumnK;
         partial void OnColumnKChanging(global::System.String value);
         partial void OnColumnKChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColumnL
         {
@@ -477,7 +477,7 @@ namespace Data
             {
                 OnColumnLChanging(value);
                 ReportPropertyChanging("ColumnL");
-                _ColumnL = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColumnL = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColumnL");
                 OnColumnLChanged();
             }
@@ -485,7 +485,7 @@ namespace Data
         private global::System.String _ColumnL;
         partial void OnColumnLChanging(global::System.String value);
         partial void OnColumnLChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColumnM
         {
@@ -497,7 +497,7 @@ namespace Data
             {
                 OnColumnMChanging(value);
                 ReportPropertyChanging("ColumnM");
-                _ColumnM = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColumnM = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColumnM");
                 OnColumnMChanged();
             }
@@ -505,7 +505,7 @@ namespace Data
         private global::System.String _ColumnM;
         partial void OnColumnMChanging(global::System.String value);
         partial void OnColumnMChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColumnN
         {
@@ -517,7 +517,7 @@ namespace Data
             {
                 OnColumnNChanging(value);
                 ReportPropertyChanging("ColumnN");
-                _ColumnN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColumnN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColumnN");
                 OnColumnNChanged();
             }
@@ -525,7 +525,7 @@ namespace Data
         private global::System.String _ColumnN;
         partial void OnColumnNChanging(global::System.String value);
         partial void OnColumnNChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColumnO
         {
@@ -537,7 +537,7 @@ namespace Data
             {
                 OnColumnOChanging(value);
                 ReportPropertyChanging("ColumnO");
-                _ColumnO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColumnO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColumnO");
                 OnColumnOChanged();
             }
@@ -545,7 +545,7 @@ namespace Data
         private global::System.String _ColumnO;
         partial void OnColumnOChanging(global::System.String value);
         partial void OnColumnOChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColumnP
         {
@@ -557,7 +557,7 @@ namespace Data
             {
                 OnColumnPChanging(value);
                 ReportPropertyChanging("ColumnP");
-                _ColumnP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColumnP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColumnP");
                 OnColumnPChanged();
             }
@@ -565,7 +565,7 @@ namespace Data
         private global::System.String _ColumnP;
         partial void OnColumnPChanging(global::System.String value);
         partial void OnColumnPChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColumnQ
         {
@@ -577,7 +577,7 @@ namespace Data
             {
                 OnColumnQChanging(value);
                 ReportPropertyChanging("ColumnQ");
-                _ColumnQ = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColumnQ = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColumnQ");
                 OnColumnQChanged();
             }
@@ -585,7 +585,7 @@ namespace Data
         private global::System.String _ColumnQ;
         partial void OnColumnQChanging(global::System.String value);
         partial void OnColumnQChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColumnR
         {
@@ -597,7 +597,7 @@ namespace Data
             {
                 OnColumnRChanging(value);
                 ReportPropertyChanging("ColumnR");
-                _ColumnR = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColumnR = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColumnR");
                 OnColumnRChanged();
             }
@@ -605,7 +605,7 @@ namespace Data
         private global::System.String _ColumnR;
         partial void OnColumnRChanging(global::System.String value);
         partial void OnColumnRChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColumnS
         {
@@ -617,7 +617,7 @@ namespace Data
             {
                 OnColumnSChanging(value);
                 ReportPropertyChanging("ColumnS");
-                _ColumnS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColumnS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColumnS");
                 OnColumnSChanged();
             }
@@ -625,7 +625,7 @@ namespace Data
         private global::System.String _ColumnS;
         partial void OnColumnSChanging(global::System.String value);
         partial void OnColumnSChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColumnT
         {
@@ -637,7 +637,7 @@ namespace Data
             {
                 OnColumnTChanging(value);
                 ReportPropertyChanging("ColumnT");
-                _ColumnT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColumnT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColumnT");
                 OnColumnTChanged();
             }
@@ -645,7 +645,7 @@ namespace Data
         private global::System.String _ColumnT;
         partial void OnColumnTChanging(global::System.String value);
         partial void OnColumnTChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColumnU
         {
@@ -657,7 +657,7 @@ namespace Data
             {
                 OnColumnUChanging(value);
                 ReportPropertyChanging("ColumnU");
-                _ColumnU = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColumnU = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColumnU");
                 OnColumnUChanged();
             }
@@ -665,7 +665,7 @@ namespace Data
         private global::System.String _ColumnU;
         partial void OnColumnUChanging(global::System.String value);
         partial void OnColumnUChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColumnV
         {
@@ -677,7 +677,7 @@ namespace Data
             {
                 OnColumnVChanging(value);
                 ReportPropertyChanging("ColumnV");
-                _ColumnV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColumnV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColumnV");
                 OnColumnVChanged();
             }
@@ -685,7 +685,7 @@ namespace Data
         private global::System.String _ColumnV;
         partial void OnColumnVChanging(global::System.String value);
         partial void OnColumnVChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColumnW
         {
@@ -697,7 +697,7 @@ namespace Data
             {
                 OnColumnWChanging(value);
                 ReportPropertyChanging("ColumnW");
-                _ColumnW = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColumnW = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColumnW");
                 OnColumnWChanged();
             }
@@ -705,7 +705,7 @@ namespace Data
         private global::System.String _ColumnW;
         partial void OnColumnWChanging(global::System.String value);
         partial void OnColumnWChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColumnX
         {
@@ -717,7 +717,7 @@ namespace Data
             {
                 OnColumnXChanging(value);
                 ReportPropertyChanging("ColumnX");
-                _ColumnX = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColumnX = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColumnX");
                 OnColumnXChanged();
             }
@@ -725,7 +725,7 @@ namespace Data
         private global::System.String _ColumnX;
         partial void OnColumnXChanging(global::System.String value);
         partial void OnColumnXChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColumnY
         {
@@ -737,7 +737,7 @@ namespace Data
             {
                 OnColumnYChanging(value);
                 ReportPropertyChanging("ColumnY");
-                _ColumnY = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColumnY = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColumnY");
                 OnColumnYChanged();
             }
@@ -745,7 +745,7 @@ namespace Data
         private global::System.String _ColumnY;
         partial void OnColumnYChanging(global::System.String value);
         partial void OnColumnYChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColumnZ
         {
@@ -757,7 +757,7 @@ namespace Data
             {
                 OnColumnZChanging(value);
                 ReportPropertyChanging("ColumnZ");
-                _ColumnZ = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColumnZ = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColumnZ");
                 OnColumnZChanged();
             }
@@ -765,7 +765,7 @@ namespace Data
         private global::System.String _ColumnZ;
         partial void OnColumnZChanging(global::System.String value);
         partial void OnColumnZChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DefaultColumn
         {
@@ -779,7 +779,7 @@ namespace Data
                 ReportPropertyChanging("DefaultColumn");
                 // DefaultColumn follows the same rule as the lettered columns: it is nullable and
                 // is never set by the factory.
-                _DefaultColumn = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DefaultColumn = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DefaultColumn");
                 OnDefaultColumnChanged();
             }
@@ -798,7 +798,7 @@ namespace Data
         /// on first access. XmlIgnore and SoapIgnore keep the related entity out of XML and SOAP
         /// serialization, while DataMember still carries it over WCF data contracts.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZalbeTor", "FK_DownloadStaging_BenchmarkTypeID", "BenchmarkType")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZalbeTor", "FK_DownloadStaging_BenchmarkTypeID", "BenchmarkType")]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -809,11 +809,11 @@ namespace Data
                 // Value is null when the related BenchmarkType is neither loaded nor attached;
                 // whether reading it triggers a load depends on the context's lazy-loading
                 // setting.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BenchmarkType>("ZalbeTor.FK_DownloadStaging_BenchmarkTypeID", "BenchmarkType").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BenchmarkType>("ZalbeTor.FK_DownloadStaging_BenchmarkTypeID", "BenchmarkType").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BenchmarkType>("ZalbeTor.FK_DownloadStaging_BenchmarkTypeID", "BenchmarkType").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BenchmarkType>("ZalbeTor.FK_DownloadStaging_BenchmarkTypeID", "BenchmarkType").Value = value;
             }
         }
         /// <summary>
@@ -823,11 +823,11 @@ namespace Data
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<BenchmarkType> BenchmarkTypeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<BenchmarkType> BenchmarkTypeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BenchmarkType>("ZalbeTor.FK_DownloadStaging_BenchmarkTypeID", "BenchmarkType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BenchmarkType>("ZalbeTor.FK_DownloadStaging_BenchmarkTypeID", "BenchmarkType");
             }
             set
             {
@@ -838,7 +838,7 @@ namespace Data
                 // already initialized.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<BenchmarkType>("ZalbeTor.FK_DownloadStaging_BenchmarkTypeID", "BenchmarkType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<BenchmarkType>("ZalbeTor.FK_DownloadStaging_BenchmarkTypeID", "BenchmarkType", value);
                 }
             }
         }
@@ -846,7 +846,7 @@ namespace Data
         /// Uses the same relationship-name rule as BenchmarkType: FK_DownloadStaging_CompetitionID
         /// and the Competition role must match the model exactly.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZalbeTor", "FK_DownloadStaging_CompetitionID", "Competition")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZalbeTor", "FK_DownloadStaging_CompetitionID", "Competition")]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -856,20 +856,20 @@ namespace Data
             {
                 // Competition is optional, so a null Value here can simply mean the row has no
                 // competition, not only that it was never loaded.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Competition>("ZalbeTor.FK_DownloadStaging_CompetitionID", "Competition").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Competition>("ZalbeTor.FK_DownloadStaging_CompetitionID", "Competition").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Competition>("ZalbeTor.FK_DownloadStaging_CompetitionID", "Competition").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Competition>("ZalbeTor.FK_DownloadStaging_CompetitionID", "Competition").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Competition> CompetitionReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Competition> CompetitionReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Competition>("ZalbeTor.FK_DownloadStaging_CompetitionID", "Competition");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Competition>("ZalbeTor.FK_DownloadStaging_CompetitionID", "Competition");
             }
             set
             {
@@ -877,7 +877,7 @@ namespace Data
                 // removes a Competition link; setting the Competition property to null does.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Competition>("ZalbeTor.FK_DownloadStaging_CompetitionID", "Competition", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Competition>("ZalbeTor.FK_DownloadStaging_CompetitionID", "Competition", value);
                 }
             }
         }
@@ -886,7 +886,7 @@ namespace Data
         /// once, such as one template shared by many staging rows, is written once and referenced
         /// afterwards, so serialized graphs keep their shared instances.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZalbeTor", "FK_DownloadStaging_DownloadTemplateID", "DownloadTemplate")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZalbeTor", "FK_DownloadStaging_DownloadTemplateID", "DownloadTemplate")]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -894,20 +894,20 @@ namespace Data
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DownloadTemplate>("ZalbeTor.FK_DownloadStaging_DownloadTemplateID", "DownloadTemplate").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DownloadTemplate>("ZalbeTor.FK_DownloadStaging_DownloadTemplateID", "DownloadTemplate").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DownloadTemplate>("ZalbeTor.FK_DownloadStaging_DownloadTemplateID", "DownloadTemplate").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DownloadTemplate>("ZalbeTor.FK_DownloadStaging_DownloadTemplateID", "DownloadTemplate").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<DownloadTemplate> DownloadTemplateReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<DownloadTemplate> DownloadTemplateReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DownloadTemplate>("ZalbeTor.FK_DownloadStaging_DownloadTemplateID", "DownloadTemplate");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DownloadTemplate>("ZalbeTor.FK_DownloadStaging_DownloadTemplateID", "DownloadTemplate");
             }
             set
             {
@@ -915,7 +915,7 @@ namespace Data
                 // DownloadTemplate property, never cleared by this setter.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<DownloadTemplate>("ZalbeTor.FK_DownloadStaging_DownloadTemplateID", "DownloadTemplate", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<DownloadTemplate>("ZalbeTor.FK_DownloadStaging_DownloadTemplateID", "DownloadTemplate", value);
                 }
             }
         }
@@ -923,7 +923,7 @@ namespace Data
         /// The Sport relationship names must match the model, just like the other navigation
         /// properties.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZalbeTor", "FK_DownloadStaging_SportID", "Sport")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZalbeTor", "FK_DownloadStaging_SportID", "Sport")]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -931,20 +931,20 @@ namespace Data
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sport>("ZalbeTor.FK_DownloadStaging_SportID", "Sport").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sport>("ZalbeTor.FK_DownloadStaging_SportID", "Sport").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sport>("ZalbeTor.FK_DownloadStaging_SportID", "Sport").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sport>("ZalbeTor.FK_DownloadStaging_SportID", "Sport").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Sport> SportReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Sport> SportReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sport>("ZalbeTor.FK_DownloadStaging_SportID", "Sport");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sport>("ZalbeTor.FK_DownloadStaging_SportID", "Sport");
             }
             set
             {
@@ -952,7 +952,7 @@ namespace Data
                 // property.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Sport>("ZalbeTor.FK_DownloadStaging_SportID", "Sport", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Sport>("ZalbeTor.FK_DownloadStaging_SportID", "Sport", value);
                 }
             }
         }

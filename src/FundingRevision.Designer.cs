@@ -1,9 +1,9 @@
 namespace Data
 {
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="FundingRevision")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="FundingRevision")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class FundingRevision : global::System.Data.Objects.DataClasses.EntityObject
+    public class FundingRevision : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -36,7 +36,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 FundingRevisionID
         {
             get
@@ -48,7 +48,7 @@ namespace Data
                 if (_FundingRevisionID != value)
                 {
                     this.ReportPropertyChanging("FundingRevisionID");
-                    this._FundingRevisionID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._FundingRevisionID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("FundingRevisionID");
                 }
             }
@@ -59,7 +59,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 FundingRevisionVersionID
         {
             get
@@ -69,7 +69,7 @@ namespace Data
             set
             {
                 this.ReportPropertyChanging("FundingRevisionVersionID");
-                this._FundingRevisionVersionID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FundingRevisionVersionID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FundingRevisionVersionID");
             }
         }
@@ -79,7 +79,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 FundingDetailID
         {
             get
@@ -89,7 +89,7 @@ namespace Data
             set
             {
                 this.ReportPropertyChanging("FundingDetailID");
-                this._FundingDetailID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FundingDetailID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FundingDetailID");
             }
         }
@@ -99,7 +99,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Description
         {
             get
@@ -109,7 +109,7 @@ namespace Data
             set
             {
                 this.ReportPropertyChanging("Description");
-                this._Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Description");
             }
         }
@@ -119,7 +119,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String OrganizationID
         {
             get
@@ -129,7 +129,7 @@ namespace Data
             set
             {
                 this.ReportPropertyChanging("OrganizationID");
-                this._OrganizationID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._OrganizationID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("OrganizationID");
             }
         }
@@ -139,7 +139,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> ResourceID
         {
             get
@@ -149,7 +149,7 @@ namespace Data
             set
             {
                 this.ReportPropertyChanging("ResourceID");
-                this._ResourceID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ResourceID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ResourceID");
             }
         }
@@ -159,7 +159,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Decimal> PercentCommitted
         {
             get
@@ -169,7 +169,7 @@ namespace Data
             set
             {
                 this.ReportPropertyChanging("PercentCommitted");
-                this._PercentCommitted = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._PercentCommitted = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PercentCommitted");
             }
         }
@@ -179,7 +179,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String FundingPriority
         {
             get
@@ -189,7 +189,7 @@ namespace Data
             set
             {
                 this.ReportPropertyChanging("FundingPriority");
-                this._FundingPriority = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._FundingPriority = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("FundingPriority");
             }
         }
@@ -199,7 +199,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean Recurring
         {
             get
@@ -209,7 +209,7 @@ namespace Data
             set
             {
                 this.ReportPropertyChanging("Recurring");
-                this._Recurring = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Recurring = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Recurring");
             }
         }
@@ -219,7 +219,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Decimal> FundsTotal
         {
             get
@@ -229,7 +229,7 @@ namespace Data
             set
             {
                 this.ReportPropertyChanging("FundsTotal");
-                this._FundsTotal = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FundsTotal = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FundsTotal");
             }
         }
@@ -239,7 +239,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Decimal> FundsSC
         {
             get
@@ -249,7 +249,7 @@ namespace Data
             set
             {
                 this.ReportPropertyChanging("FundsSC");
-                this._FundsSC = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FundsSC = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FundsSC");
             }
         }
@@ -259,7 +259,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Decimal> FundsCOC
         {
             get
@@ -269,7 +269,7 @@ namespace Data
             set
             {
                 this.ReportPropertyChanging("FundsCOC");
-                this._FundsCOC = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FundsCOC = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FundsCOC");
             }
         }
@@ -284,18 +284,18 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_FundingRevision_FundingDetailID", "FundingDetail")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_FundingRevision_FundingDetailID", "FundingDetail")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public FundingDetail FundingDetail
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FundingDetail>("SYVORIOModel.FK_FundingRevision_FundingDetailID", "FundingDetail").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FundingDetail>("SYVORIOModel.FK_FundingRevision_FundingDetailID", "FundingDetail").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FundingDetail>("SYVORIOModel.FK_FundingRevision_FundingDetailID", "FundingDetail").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FundingDetail>("SYVORIOModel.FK_FundingRevision_FundingDetailID", "FundingDetail").Value = value;
             }
         }
         /// <summary>
@@ -303,17 +303,17 @@ namespace Data
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<FundingDetail> FundingDetailReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<FundingDetail> FundingDetailReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FundingDetail>("SYVORIOModel.FK_FundingRevision_FundingDetailID", "FundingDetail");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FundingDetail>("SYVORIOModel.FK_FundingRevision_FundingDetailID", "FundingDetail");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<FundingDetail>("SYVORIOModel.FK_FundingRevision_FundingDetailID", "FundingDetail", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<FundingDetail>("SYVORIOModel.FK_FundingRevision_FundingDetailID", "FundingDetail", value);
                 }
             }
         }
@@ -321,18 +321,18 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_FundingRevision_FundingRevisionVersionID", "FundingRevisionVersion")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_FundingRevision_FundingRevisionVersionID", "FundingRevisionVersion")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public FundingRevisionVersion FundingRevisionVersion
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FundingRevisionVersion>("SYVORIOModel.FK_FundingRevision_FundingRevisionVersionID", "FundingRevisionVersion").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FundingRevisionVersion>("SYVORIOModel.FK_FundingRevision_FundingRevisionVersionID", "FundingRevisionVersion").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FundingRevisionVersion>("SYVORIOModel.FK_FundingRevision_FundingRevisionVersionID", "FundingRevisionVersion").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FundingRevisionVersion>("SYVORIOModel.FK_FundingRevision_FundingRevisionVersionID", "FundingRevisionVersion").Value = value;
             }
         }
 
@@ -341,17 +341,17 @@ namespace Data
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<FundingRevisionVersion> FundingRevisionVersionReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<FundingRevisionVersion> FundingRevisionVersionReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FundingRevisionVersion>("SYVORIOModel.FK_FundingRevision_FundingRevisionVersionID", "FundingRevisionVersion");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FundingRevisionVersion>("SYVORIOModel.FK_FundingRevision_FundingRevisionVersionID", "FundingRevisionVersion");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<FundingRevisionVersion>("SYVORIOModel.FK_FundingRevision_FundingRevisionVersionID", "FundingRevisionVersion", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<FundingRevisionVersion>("SYVORIOModel.FK_FundingRevision_FundingRevisionVersionID", "FundingRevisionVersion", value);
                 }
             }
         }

@@ -7,8 +7,8 @@ namespace Data
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="FundingRevisionVersion")]
-    public partial class FundingRevisionVersion : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="FundingRevisionVersion")]
+    public partial class FundingRevisionVersion : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -41,7 +41,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 FundingRevisionVersionID
         {
@@ -55,7 +55,7 @@ namespace Data
                 {
                     OnFundingRevisionVersionIDChanging(value);
                     ReportPropertyChanging("FundingRevisionVersionID");
-                    _FundingRevisionVersionID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _FundingRevisionVersionID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("FundingRevisionVersionID");
                     OnFundingRevisionVersionIDChanged();
                 }
@@ -68,7 +68,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 FundingSummaryID
         {
@@ -80,7 +80,7 @@ namespace Data
             {
                 OnFundingSummaryIDChanging(value);
                 ReportPropertyChanging("FundingSummaryID");
-                _FundingSummaryID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FundingSummaryID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FundingSummaryID");
                 OnFundingSummaryIDChanged();
             }
@@ -92,7 +92,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FundingRevisionVersion1
         {
@@ -104,7 +104,7 @@ namespace Data
             {
                 OnFundingRevisionVersion1Changing(value);
                 ReportPropertyChanging("FundingRevisionVersion1");
-                _FundingRevisionVersion1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _FundingRevisionVersion1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("FundingRevisionVersion1");
                 OnFundingRevisionVersion1Changed();
             }
@@ -116,7 +116,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name_EN
         {
@@ -128,7 +128,7 @@ namespace Data
             {
                 OnName_ENChanging(value);
                 ReportPropertyChanging("Name_EN");
-                _Name_EN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name_EN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name_EN");
                 OnName_ENChanged();
             }
@@ -140,7 +140,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name_FR
         {
@@ -152,7 +152,7 @@ namespace Data
             {
                 OnName_FRChanging(value);
                 ReportPropertyChanging("Name_FR");
-                _Name_FR = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name_FR = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name_FR");
                 OnName_FRChanged();
             }
@@ -164,7 +164,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime RevisionDate
         {
@@ -176,7 +176,7 @@ namespace Data
             {
                 OnRevisionDateChanging(value);
                 ReportPropertyChanging("RevisionDate");
-                _RevisionDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RevisionDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("RevisionDate");
                 OnRevisionDateChanged();
             }
@@ -188,7 +188,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.TimeSpan RevisionTime
         {
@@ -200,7 +200,7 @@ namespace Data
             {
                 OnRevisionTimeChanging(value);
                 ReportPropertyChanging("RevisionTime");
-                _RevisionTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RevisionTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("RevisionTime");
                 OnRevisionTimeChanged();
             }
@@ -212,7 +212,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Comments
         {
@@ -224,7 +224,7 @@ namespace Data
             {
                 OnCommentsChanging(value);
                 ReportPropertyChanging("Comments");
-                _Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Comments");
                 OnCommentsChanged();
             }
@@ -242,19 +242,19 @@ namespace Data
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_FundingRevision_FundingRevisionVersionID", "FundingRevision")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_FundingRevision_FundingRevisionVersionID", "FundingRevision")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<FundingRevision> FundingRevisions
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<FundingRevision> FundingRevisions
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FundingRevision>("SYVORIOModel.FK_FundingRevision_FundingRevisionVersionID", "FundingRevision");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FundingRevision>("SYVORIOModel.FK_FundingRevision_FundingRevisionVersionID", "FundingRevision");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FundingRevision>("SYVORIOModel.FK_FundingRevision_FundingRevisionVersionID", "FundingRevision", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FundingRevision>("SYVORIOModel.FK_FundingRevision_FundingRevisionVersionID", "FundingRevision", value);
                 }
             }
         }

@@ -9,8 +9,8 @@ namespace Data
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="FundingSummary")]
-    public partial class FundingSummary : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="FundingSummary")]
+    public partial class FundingSummary : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -37,7 +37,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 FundingSummaryID
         {
@@ -51,7 +51,7 @@ namespace Data
                 {
                     OnFundingSummaryIDChanging(value);
                     ReportPropertyChanging("FundingSummaryID");
-                    _FundingSummaryID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _FundingSummaryID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("FundingSummaryID");
                     OnFundingSummaryIDChanged();
                 }
@@ -64,7 +64,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String OrganizationTypeID
         {
@@ -76,7 +76,7 @@ namespace Data
             {
                 OnOrganizationTypeIDChanging(value);
                 ReportPropertyChanging("OrganizationTypeID");
-                _OrganizationTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _OrganizationTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("OrganizationTypeID");
                 OnOrganizationTypeIDChanged();
             }
@@ -88,7 +88,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String OrganizationID
         {
@@ -100,7 +100,7 @@ namespace Data
             {
                 OnOrganizationIDChanging(value);
                 ReportPropertyChanging("OrganizationID");
-                _OrganizationID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _OrganizationID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("OrganizationID");
                 OnOrganizationIDChanged();
             }
@@ -112,7 +112,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SportID
         {
@@ -124,7 +124,7 @@ namespace Data
             {
                 OnSportIDChanging(value);
                 ReportPropertyChanging("SportID");
-                _SportID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SportID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SportID");
                 OnSportIDChanged();
             }
@@ -136,7 +136,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String YearID
         {
@@ -148,7 +148,7 @@ namespace Data
             {
                 OnYearIDChanging(value);
                 ReportPropertyChanging("YearID");
-                _YearID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _YearID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("YearID");
                 OnYearIDChanged();
             }
@@ -160,7 +160,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FundingStatus
         {
@@ -172,7 +172,7 @@ namespace Data
             {
                 OnFundingStatusChanging(value);
                 ReportPropertyChanging("FundingStatus");
-                _FundingStatus = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _FundingStatus = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("FundingStatus");
                 OnFundingStatusChanged();
             }
@@ -184,7 +184,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> FundingSC
         {
@@ -196,7 +196,7 @@ namespace Data
             {
                 OnFundingSCChanging(value);
                 ReportPropertyChanging("FundingSC");
-                _FundingSC = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FundingSC = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FundingSC");
                 OnFundingSCChanged();
             }
@@ -208,7 +208,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> FundingCOC
         {
@@ -220,7 +220,7 @@ namespace Data
             {
                 OnFundingCOCChanging(value);
                 ReportPropertyChanging("FundingCOC");
-                _FundingCOC = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FundingCOC = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FundingCOC");
                 OnFundingCOCChanged();
             }
@@ -232,7 +232,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> FundingOther
         {
@@ -244,7 +244,7 @@ namespace Data
             {
                 OnFundingOtherChanging(value);
                 ReportPropertyChanging("FundingOther");
-                _FundingOther = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FundingOther = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FundingOther");
                 OnFundingOtherChanged();
             }
@@ -256,7 +256,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Comments
         {
@@ -268,7 +268,7 @@ namespace Data
             {
                 OnCommentsChanging(value);
                 ReportPropertyChanging("Comments");
-                _Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Comments");
                 OnCommentsChanged();
             }
@@ -284,21 +284,21 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_FundingBlock_FundingSummaryID", "FundingBlock")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_FundingBlock_FundingSummaryID", "FundingBlock")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<FundingBlock> FundingBlocks
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<FundingBlock> FundingBlocks
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FundingBlock>("SYVORIOModel.FK_FundingBlock_FundingSummaryID", "FundingBlock");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FundingBlock>("SYVORIOModel.FK_FundingBlock_FundingSummaryID", "FundingBlock");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FundingBlock>("SYVORIOModel.FK_FundingBlock_FundingSummaryID", "FundingBlock", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FundingBlock>("SYVORIOModel.FK_FundingBlock_FundingSummaryID", "FundingBlock", value);
                 }
             }
         }
@@ -307,17 +307,17 @@ namespace Data
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_FundingSummary_OrganizationID", "Organization")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_FundingSummary_OrganizationID", "Organization")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Organization Organization
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Organization>("SYVORIOModel.FK_FundingSummary_OrganizationID", "Organization").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Organization>("SYVORIOModel.FK_FundingSummary_OrganizationID", "Organization").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Organization>("SYVORIOModel.FK_FundingSummary_OrganizationID", "Organization").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Organization>("SYVORIOModel.FK_FundingSummary_OrganizationID", "Organization").Value = value;
             }
         }
         /// <summary>
@@ -325,17 +325,17 @@ namespace Data
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Organization> OrganizationReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Organization> OrganizationReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Organization>("SYVORIOModel.FK_FundingSummary_OrganizationID", "Organization");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Organization>("SYVORIOModel.FK_FundingSummary_OrganizationID", "Organization");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Organization>("SYVORIOModel.FK_FundingSummary_OrganizationID", "Organization", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Organization>("SYVORIOModel.FK_FundingSummary_OrganizationID", "Organization", value);
                 }
             }
         }
@@ -344,17 +344,17 @@ namespace Data
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_FundingSummary_OrganizationTypeID", "OrganizationType")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_FundingSummary_OrganizationTypeID", "OrganizationType")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public OrganizationType OrganizationType
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OrganizationType>("SYVORIOModel.FK_FundingSummary_OrganizationTypeID", "OrganizationType").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OrganizationType>("SYVORIOModel.FK_FundingSummary_OrganizationTypeID", "OrganizationType").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OrganizationType>("SYVORIOModel.FK_FundingSummary_OrganizationTypeID", "OrganizationType").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OrganizationType>("SYVORIOModel.FK_FundingSummary_OrganizationTypeID", "OrganizationType").Value = value;
             }
         }
         /// <summary>
@@ -362,17 +362,17 @@ namespace Data
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<OrganizationType> OrganizationTypeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<OrganizationType> OrganizationTypeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OrganizationType>("SYVORIOModel.FK_FundingSummary_OrganizationTypeID", "OrganizationType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OrganizationType>("SYVORIOModel.FK_FundingSummary_OrganizationTypeID", "OrganizationType");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<OrganizationType>("SYVORIOModel.FK_FundingSummary_OrganizationTypeID", "OrganizationType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<OrganizationType>("SYVORIOModel.FK_FundingSummary_OrganizationTypeID", "OrganizationType", value);
                 }
             }
         }
@@ -381,17 +381,17 @@ namespace Data
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_FundingSummary_SportID", "Sport")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_FundingSummary_SportID", "Sport")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Sport Sport
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sport>("SYVORIOModel.FK_FundingSummary_SportID", "Sport").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sport>("SYVORIOModel.FK_FundingSummary_SportID", "Sport").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sport>("SYVORIOModel.FK_FundingSummary_SportID", "Sport").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sport>("SYVORIOModel.FK_FundingSummary_SportID", "Sport").Value = value;
             }
         }
         /// <summary>
@@ -399,17 +399,17 @@ namespace Data
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Sport> SportReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Sport> SportReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sport>("SYVORIOModel.FK_FundingSummary_SportID", "Sport");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sport>("SYVORIOModel.FK_FundingSummary_SportID", "Sport");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Sport>("SYVORIOModel.FK_FundingSummary_SportID", "Sport", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Sport>("SYVORIOModel.FK_FundingSummary_SportID", "Sport", value);
                 }
             }
         }
@@ -418,17 +418,17 @@ namespace Data
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_FundingSummary_YearID", "Year")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_FundingSummary_YearID", "Year")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Year Year
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Year>("SYVORIOModel.FK_FundingSummary_YearID", "Year").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Year>("SYVORIOModel.FK_FundingSummary_YearID", "Year").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Year>("SYVORIOModel.FK_FundingSummary_YearID", "Year").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Year>("SYVORIOModel.FK_FundingSummary_YearID", "Year").Value = value;
             }
         }
         /// <summary>
@@ -436,17 +436,17 @@ namespace Data
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Year> YearReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Year> YearReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Year>("SYVORIOModel.FK_FundingSummary_YearID", "Year");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Year>("SYVORIOModel.FK_FundingSummary_YearID", "Year");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Year>("SYVORIOModel.FK_FundingSummary_YearID", "Year", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Year>("SYVORIOModel.FK_FundingSummary_YearID", "Year", value);
                 }
             }
         }
@@ -455,19 +455,19 @@ namespace Data
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_FundingTracking_FundingSummaryID", "FundingTracking")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_FundingTracking_FundingSummaryID", "FundingTracking")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<FundingTracking> FundingTrackings
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<FundingTracking> FundingTrackings
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FundingTracking>("SYVORIOModel.FK_FundingTracking_FundingSummaryID", "FundingTracking");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FundingTracking>("SYVORIOModel.FK_FundingTracking_FundingSummaryID", "FundingTracking");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FundingTracking>("SYVORIOModel.FK_FundingTracking_FundingSummaryID", "FundingTracking", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FundingTracking>("SYVORIOModel.FK_FundingTracking_FundingSummaryID", "FundingTracking", value);
                 }
             }
         }

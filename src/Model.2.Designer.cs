@@ -7,10 +7,10 @@ namespace Data
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="SecurityUser")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="SecurityUser")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class SecurityUser : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class SecurityUser : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -40,7 +40,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 SecurityUserID
         {
@@ -54,7 +54,7 @@ namespace Data
                 {
                     OnSecurityUserIDChanging(value);
                     ReportPropertyChanging("SecurityUserID");
-                    _SecurityUserID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _SecurityUserID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("SecurityUserID");
                     OnSecurityUserIDChanged();
                 }
@@ -67,7 +67,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SecurityUserProfileID
         {
@@ -79,7 +79,7 @@ namespace Data
             {
                 OnSecurityUserProfileIDChanging(value);
                 ReportPropertyChanging("SecurityUserProfileID");
-                _SecurityUserProfileID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _SecurityUserProfileID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("SecurityUserProfileID");
                 OnSecurityUserProfileIDChanged();
             }
@@ -91,7 +91,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LiveID
         {
@@ -103,7 +103,7 @@ namespace Data
             {
                 OnLiveIDChanging(value);
                 ReportPropertyChanging("LiveID");
-                _LiveID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _LiveID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("LiveID");
                 OnLiveIDChanged();
             }
@@ -115,7 +115,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FirstName
         {
@@ -127,7 +127,7 @@ namespace Data
             {
                 OnFirstNameChanging(value);
                 ReportPropertyChanging("FirstName");
-                _FirstName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _FirstName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("FirstName");
                 OnFirstNameChanged();
             }
@@ -139,7 +139,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LastName
         {
@@ -151,7 +151,7 @@ namespace Data
             {
                 OnLastNameChanging(value);
                 ReportPropertyChanging("LastName");
-                _LastName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _LastName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("LastName");
                 OnLastNameChanged();
             }
@@ -163,7 +163,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean Active
         {
@@ -175,7 +175,7 @@ namespace Data
             {
                 OnActiveChanging(value);
                 ReportPropertyChanging("Active");
-                _Active = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Active = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Active");
                 OnActiveChanged();
             }
@@ -187,7 +187,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Comments
         {
@@ -199,7 +199,7 @@ namespace Data
             {
                 OnCommentsChanging(value);
                 ReportPropertyChanging("Comments");
-                _Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Comments");
                 OnCommentsChanged();
             }
@@ -215,7 +215,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityUser_SecurityUserProfileID", "SecurityUserProfile")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityUser_SecurityUserProfileID", "SecurityUserProfile")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -223,11 +223,11 @@ namespace Data
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.SecurityUserProfile>("SYVORIOModel.FK_SecurityUser_SecurityUserProfileID", "SecurityUserProfile").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.SecurityUserProfile>("SYVORIOModel.FK_SecurityUser_SecurityUserProfileID", "SecurityUserProfile").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.SecurityUserProfile>("SYVORIOModel.FK_SecurityUser_SecurityUserProfileID", "SecurityUserProfile").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.SecurityUserProfile>("SYVORIOModel.FK_SecurityUser_SecurityUserProfileID", "SecurityUserProfile").Value = value;
             }
         }
         /// <summary>
@@ -235,17 +235,17 @@ namespace Data
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Data.SecurityUserProfile> SecurityUserProfileReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Data.SecurityUserProfile> SecurityUserProfileReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.SecurityUserProfile>("SYVORIOModel.FK_SecurityUser_SecurityUserProfileID", "SecurityUserProfile");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.SecurityUserProfile>("SYVORIOModel.FK_SecurityUser_SecurityUserProfileID", "SecurityUserProfile");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Data.SecurityUserProfile>("SYVORIOModel.FK_SecurityUser_SecurityUserProfileID", "SecurityUserProfile", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Data.SecurityUserProfile>("SYVORIOModel.FK_SecurityUser_SecurityUserProfileID", "SecurityUserProfile", value);
                 }
             }
         }
@@ -255,10 +255,10 @@ namespace Data
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="SecurityUserProfile")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="SecurityUserProfile")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class SecurityUserProfile : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class SecurityUserProfile : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -282,7 +282,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SecurityUserProfileID
         {
@@ -296,7 +296,7 @@ namespace Data
                 {
                     OnSecurityUserProfileIDChanging(value);
                     ReportPropertyChanging("SecurityUserProfileID");
-                    _SecurityUserProfileID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _SecurityUserProfileID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("SecurityUserProfileID");
                     OnSecurityUserProfileIDChanged();
                 }
@@ -309,7 +309,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SecurityGroupProfileID
         {
@@ -321,7 +321,7 @@ namespace Data
             {
                 OnSecurityGroupProfileIDChanging(value);
                 ReportPropertyChanging("SecurityGroupProfileID");
-                _SecurityGroupProfileID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _SecurityGroupProfileID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("SecurityGroupProfileID");
                 OnSecurityGroupProfileIDChanged();
             }
@@ -333,7 +333,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -345,7 +345,7 @@ namespace Data
             {
                 OnNameChanging(value);
                 ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name");
                 OnNameChanged();
             }
@@ -357,7 +357,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Comments
         {
@@ -369,7 +369,7 @@ namespace Data
             {
                 OnCommentsChanging(value);
                 ReportPropertyChanging("Comments");
-                _Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Comments");
                 OnCommentsChanged();
             }
@@ -384,7 +384,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityUserProfile_SecurityGroupProfileID", "SecurityGroupProfile")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityUserProfile_SecurityGroupProfileID", "SecurityGroupProfile")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -392,11 +392,11 @@ namespace Data
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.SecurityGroupProfile>("SYVORIOModel.FK_SecurityUserProfile_SecurityGroupProfileID", "SecurityGroupProfile").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.SecurityGroupProfile>("SYVORIOModel.FK_SecurityUserProfile_SecurityGroupProfileID", "SecurityGroupProfile").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.SecurityGroupProfile>("SYVORIOModel.FK_SecurityUserProfile_SecurityGroupProfileID", "SecurityGroupProfile").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.SecurityGroupProfile>("SYVORIOModel.FK_SecurityUserProfile_SecurityGroupProfileID", "SecurityGroupProfile").Value = value;
             }
         }
         /// <summary>
@@ -404,17 +404,17 @@ namespace Data
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Data.SecurityGroupProfile> SecurityGroupProfileReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Data.SecurityGroupProfile> SecurityGroupProfileReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.SecurityGroupProfile>("SYVORIOModel.FK_SecurityUserProfile_SecurityGroupProfileID", "SecurityGroupProfile");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.SecurityGroupProfile>("SYVORIOModel.FK_SecurityUserProfile_SecurityGroupProfileID", "SecurityGroupProfile");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Data.SecurityGroupProfile>("SYVORIOModel.FK_SecurityUserProfile_SecurityGroupProfileID", "SecurityGroupProfile", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Data.SecurityGroupProfile>("SYVORIOModel.FK_SecurityUserProfile_SecurityGroupProfileID", "SecurityGroupProfile", value);
                 }
             }
         }
@@ -422,21 +422,21 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityUser_SecurityUserProfileID", "SecurityUser")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityUser_SecurityUserProfileID", "SecurityUser")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Data.SecurityUser> SecurityUsers
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Data.SecurityUser> SecurityUsers
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Data.SecurityUser>("SYVORIOModel.FK_SecurityUser_SecurityUserProfileID", "SecurityUser");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Data.SecurityUser>("SYVORIOModel.FK_SecurityUser_SecurityUserProfileID", "SecurityUser");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Data.SecurityUser>("SYVORIOModel.FK_SecurityUser_SecurityUserProfileID", "SecurityUser", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Data.SecurityUser>("SYVORIOModel.FK_SecurityUser_SecurityUserProfileID", "SecurityUser", value);
                 }
             }
         }
@@ -444,21 +444,21 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityUserSport_SecurityUserProfileID", "SecurityUserSport")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityUserSport_SecurityUserProfileID", "SecurityUserSport")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Data.SecurityUserSport> SecurityUserSports
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Data.SecurityUserSport> SecurityUserSports
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Data.SecurityUserSport>("SYVORIOModel.FK_SecurityUserSport_SecurityUserProfileID", "SecurityUserSport");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Data.SecurityUserSport>("SYVORIOModel.FK_SecurityUserSport_SecurityUserProfileID", "SecurityUserSport");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Data.SecurityUserSport>("SYVORIOModel.FK_SecurityUserSport_SecurityUserProfileID", "SecurityUserSport", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Data.SecurityUserSport>("SYVORIOModel.FK_SecurityUserSport_SecurityUserProfileID", "SecurityUserSport", value);
                 }
             }
         }
@@ -468,10 +468,10 @@ namespace Data
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="SecurityUserSport")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="SecurityUserSport")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class SecurityUserSport : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class SecurityUserSport : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -495,7 +495,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 SecurityUserSportID
         {
@@ -509,7 +509,7 @@ namespace Data
                 {
                     OnSecurityUserSportIDChanging(value);
                     ReportPropertyChanging("SecurityUserSportID");
-                    _SecurityUserSportID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _SecurityUserSportID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("SecurityUserSportID");
                     OnSecurityUserSportIDChanged();
                 }
@@ -522,7 +522,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SecurityUserProfileID
         {
@@ -534,7 +534,7 @@ namespace Data
             {
                 OnSecurityUserProfileIDChanging(value);
                 ReportPropertyChanging("SecurityUserProfileID");
-                _SecurityUserProfileID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _SecurityUserProfileID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("SecurityUserProfileID");
                 OnSecurityUserProfileIDChanged();
             }
@@ -546,7 +546,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SportID
         {
@@ -558,7 +558,7 @@ namespace Data
             {
                 OnSportIDChanging(value);
                 ReportPropertyChanging("SportID");
-                _SportID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _SportID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("SportID");
                 OnSportIDChanged();
             }
@@ -570,7 +570,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Comments
         {
@@ -582,7 +582,7 @@ namespace Data
             {
                 OnCommentsChanging(value);
                 ReportPropertyChanging("Comments");
-                _Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Comments");
                 OnCommentsChanged();
             }
@@ -597,7 +597,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityUserSport_SecurityUserProfileID", "SecurityUserProfile")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityUserSport_SecurityUserProfileID", "SecurityUserProfile")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -605,11 +605,11 @@ namespace Data
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.SecurityUserProfile>("SYVORIOModel.FK_SecurityUserSport_SecurityUserProfileID", "SecurityUserProfile").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.SecurityUserProfile>("SYVORIOModel.FK_SecurityUserSport_SecurityUserProfileID", "SecurityUserProfile").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.SecurityUserProfile>("SYVORIOModel.FK_SecurityUserSport_SecurityUserProfileID", "SecurityUserProfile").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.SecurityUserProfile>("SYVORIOModel.FK_SecurityUserSport_SecurityUserProfileID", "SecurityUserProfile").Value = value;
             }
         }
         /// <summary>
@@ -617,17 +617,17 @@ namespace Data
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Data.SecurityUserProfile> SecurityUserProfileReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Data.SecurityUserProfile> SecurityUserProfileReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.SecurityUserProfile>("SYVORIOModel.FK_SecurityUserSport_SecurityUserProfileID", "SecurityUserProfile");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.SecurityUserProfile>("SYVORIOModel.FK_SecurityUserSport_SecurityUserProfileID", "SecurityUserProfile");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Data.SecurityUserProfile>("SYVORIOModel.FK_SecurityUserSport_SecurityUserProfileID", "SecurityUserProfile", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Data.SecurityUserProfile>("SYVORIOModel.FK_SecurityUserSport_SecurityUserProfileID", "SecurityUserProfile", value);
                 }
             }
         }
@@ -635,7 +635,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityUserSport_SportID", "Sport")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityUserSport_SportID", "Sport")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -643,11 +643,11 @@ namespace Data
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Sport>("SYVORIOModel.FK_SecurityUserSport_SportID", "Sport").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Sport>("SYVORIOModel.FK_SecurityUserSport_SportID", "Sport").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Sport>("SYVORIOModel.FK_SecurityUserSport_SportID", "Sport").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Sport>("SYVORIOModel.FK_SecurityUserSport_SportID", "Sport").Value = value;
             }
         }
         /// <summary>
@@ -655,17 +655,17 @@ namespace Data
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Data.Sport> SportReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Data.Sport> SportReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Sport>("SYVORIOModel.FK_SecurityUserSport_SportID", "Sport");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Data.Sport>("SYVORIOModel.FK_SecurityUserSport_SportID", "Sport");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Data.Sport>("SYVORIOModel.FK_SecurityUserSport_SportID", "Sport", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Data.Sport>("SYVORIOModel.FK_SecurityUserSport_SportID", "Sport", value);
                 }
             }
         }

@@ -5,8 +5,8 @@ namespace Data
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="Month")]
-    public partial class Month : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="Month")]
+    public partial class Month : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new Month object.
@@ -30,7 +30,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int Sequence
         {
             get
@@ -43,7 +43,7 @@ namespace Data
                 {
                     this.SequenceChanging(value);
                     this.ReportPropertyChanging("Sequence");
-                    this._Sequence = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Sequence = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Sequence");
                     this.SequenceChanged();
                 }
@@ -57,7 +57,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String MonthID
         {
             get
@@ -68,7 +68,7 @@ namespace Data
             {
                 this.MonthIDChanging(value);
                 this.ReportPropertyChanging("MonthID");
-                this._MonthID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._MonthID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("MonthID");
                 this.MonthIDChanged();
             }
@@ -81,7 +81,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Name_EN
         {
             get
@@ -92,7 +92,7 @@ namespace Data
             {
                 this.Name_ENChanging(value);
                 this.ReportPropertyChanging("Name_EN");
-                this._Name_EN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Name_EN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name_EN");
                 this.Name_ENChanged();
             }
@@ -105,7 +105,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Name_FR
         {
             get
@@ -116,7 +116,7 @@ namespace Data
             {
                 this.Name_FRChanging(value);
                 this.ReportPropertyChanging("Name_FR");
-                this._Name_FR = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Name_FR = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name_FR");
                 this.Name_FRChanged();
             }
@@ -129,7 +129,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Comments
         {
             get
@@ -140,7 +140,7 @@ namespace Data
             {
                 this.CommentsChanging(value);
                 this.ReportPropertyChanging("Comments");
-                this._Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Comments");
                 this.CommentsChanged();
             }

@@ -6,9 +6,9 @@ namespace Data
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="ReportColumn")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="ReportColumn")]
     [global::System.Serializable()]
-    public partial class ReportColumn : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class ReportColumn : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -40,7 +40,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 ReportColumnID
         {
             get
@@ -53,7 +53,7 @@ namespace Data
                 {
                     OnReportColumnIDChanging(value);
                     ReportPropertyChanging("ReportColumnID");
-                    _ReportColumnID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ReportColumnID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ReportColumnID");
                     OnReportColumnIDChanged();
                 }
@@ -67,7 +67,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 ReportGroupID
         {
             get
@@ -78,7 +78,7 @@ namespace Data
             {
                 OnReportGroupIDChanging(value);
                 ReportPropertyChanging("ReportGroupID");
-                _ReportGroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ReportGroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ReportGroupID");
                 OnReportGroupIDChanged();
             }
@@ -91,7 +91,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 ReportColumnLevel
         {
             get
@@ -102,7 +102,7 @@ namespace Data
             {
                 OnReportColumnLevelChanging(value);
                 ReportPropertyChanging("ReportColumnLevel");
-                _ReportColumnLevel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ReportColumnLevel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ReportColumnLevel");
                 OnReportColumnLevelChanged();
             }
@@ -115,7 +115,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String DisplayName_EN
         {
             get
@@ -126,7 +126,7 @@ namespace Data
             {
                 OnDisplayName_ENChanging(value);
                 ReportPropertyChanging("DisplayName_EN");
-                _DisplayName_EN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _DisplayName_EN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("DisplayName_EN");
                 OnDisplayName_ENChanged();
             }
@@ -139,7 +139,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String DisplayName_FR
         {
             get
@@ -150,7 +150,7 @@ namespace Data
             {
                 OnDisplayName_FRChanging(value);
                 ReportPropertyChanging("DisplayName_FR");
-                _DisplayName_FR = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DisplayName_FR = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DisplayName_FR");
                 OnDisplayName_FRChanged();
             }
@@ -163,7 +163,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String FieldName_EN
         {
             get
@@ -174,7 +174,7 @@ namespace Data
             {
                 OnFieldName_ENChanging(value);
                 ReportPropertyChanging("FieldName_EN");
-                _FieldName_EN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _FieldName_EN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("FieldName_EN");
                 OnFieldName_ENChanged();
             }
@@ -187,7 +187,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String FieldName_FR
         {
             get
@@ -198,7 +198,7 @@ namespace Data
             {
                 OnFieldName_FRChanging(value);
                 ReportPropertyChanging("FieldName_FR");
-                _FieldName_FR = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _FieldName_FR = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("FieldName_FR");
                 OnFieldName_FRChanged();
             }
@@ -211,7 +211,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String ReportAggregation
         {
             get
@@ -222,7 +222,7 @@ namespace Data
             {
                 OnReportAggregationChanging(value);
                 ReportPropertyChanging("ReportAggregation");
-                _ReportAggregation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ReportAggregation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ReportAggregation");
                 OnReportAggregationChanged();
             }
@@ -235,7 +235,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String FieldSize
         {
             get
@@ -246,7 +246,7 @@ namespace Data
             {
                 OnFieldSizeChanging(value);
                 ReportPropertyChanging("FieldSize");
-                _FieldSize = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _FieldSize = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("FieldSize");
                 OnFieldSizeChanged();
             }
@@ -259,7 +259,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String FormatString
         {
             get
@@ -270,7 +270,7 @@ namespace Data
             {
                 OnFormatStringChanging(value);
                 ReportPropertyChanging("FormatString");
-                _FormatString = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _FormatString = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("FormatString");
                 OnFormatStringChanged();
             }
@@ -283,7 +283,7 @@ namespace Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Comments
         {
             get
@@ -294,7 +294,7 @@ namespace Data
             {
                 OnCommentsChanging(value);
                 ReportPropertyChanging("Comments");
-                _Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Comments");
                 OnCommentsChanged();
             }
@@ -314,16 +314,16 @@ namespace Data
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_ReportColumn_ReportGroupID", "ReportGroup")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_ReportColumn_ReportGroupID", "ReportGroup")]
         public ReportGroup ReportGroup
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ReportGroup>("SYVORIOModel.FK_ReportColumn_ReportGroupID", "ReportGroup").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ReportGroup>("SYVORIOModel.FK_ReportColumn_ReportGroupID", "ReportGroup").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ReportGroup>("SYVORIOModel.FK_ReportColumn_ReportGroupID", "ReportGroup").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ReportGroup>("SYVORIOModel.FK_ReportColumn_ReportGroupID", "ReportGroup").Value = value;
             }
         }
         /// <summary>
@@ -331,17 +331,17 @@ namespace Data
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<ReportGroup> ReportGroupReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ReportGroup> ReportGroupReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ReportGroup>("SYVORIOModel.FK_ReportColumn_ReportGroupID", "ReportGroup");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ReportGroup>("SYVORIOModel.FK_ReportColumn_ReportGroupID", "ReportGroup");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ReportGroup>("SYVORIOModel.FK_ReportColumn_ReportGroupID", "ReportGroup", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ReportGroup>("SYVORIOModel.FK_ReportColumn_ReportGroupID", "ReportGroup", value);
                 }
             }
         }

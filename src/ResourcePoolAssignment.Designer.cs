@@ -9,10 +9,10 @@ namespace Data
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="ResourceDuplicate")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="ResourceDuplicate")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class ResourceDuplicate : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class ResourceDuplicate : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -51,7 +51,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ID
         {
@@ -65,7 +65,7 @@ namespace Data
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -78,7 +78,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<int> ResourceID
         {
@@ -90,7 +90,7 @@ namespace Data
             {
                 OnResourceIDChanging(value);
                 ReportPropertyChanging("ResourceID");
-                _ResourceID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ResourceID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ResourceID");
                 OnResourceIDChanged();
             }
@@ -102,7 +102,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ResourceTypeID
         {
@@ -114,7 +114,7 @@ namespace Data
             {
                 OnResourceTypeIDChanging(value);
                 ReportPropertyChanging("ResourceTypeID");
-                _ResourceTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ResourceTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ResourceTypeID");
                 OnResourceTypeIDChanged();
             }
@@ -126,7 +126,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ResourceClassID
         {
@@ -138,7 +138,7 @@ namespace Data
             {
                 OnResourceClassIDChanging(value);
                 ReportPropertyChanging("ResourceClassID");
-                _ResourceClassID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ResourceClassID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ResourceClassID");
                 OnResourceClassIDChanged();
             }
@@ -150,7 +150,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ResourceSpecialtyID
         {
@@ -162,7 +162,7 @@ namespace Data
             {
                 OnResourceSpecialtyIDChanging(value);
                 ReportPropertyChanging("ResourceSpecialtyID");
-                _ResourceSpecialtyID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ResourceSpecialtyID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ResourceSpecialtyID");
                 OnResourceSpecialtyIDChanged();
             }
@@ -174,7 +174,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string FirstName
         {
@@ -186,7 +186,7 @@ namespace Data
             {
                 OnFirstNameChanging(value);
                 ReportPropertyChanging("FirstName");
-                _FirstName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _FirstName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("FirstName");
                 OnFirstNameChanged();
             }
@@ -198,7 +198,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string LastName
         {
@@ -210,7 +210,7 @@ namespace Data
             {
                 OnLastNameChanging(value);
                 ReportPropertyChanging("LastName");
-                _LastName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _LastName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("LastName");
                 OnLastNameChanged();
             }
@@ -222,7 +222,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string CountryID
         {
@@ -234,7 +234,7 @@ namespace Data
             {
                 OnCountryIDChanging(value);
                 ReportPropertyChanging("CountryID");
-                _CountryID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _CountryID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("CountryID");
                 OnCountryIDChanged();
             }
@@ -246,7 +246,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Gender
         {
@@ -258,7 +258,7 @@ namespace Data
             {
                 OnGenderChanging(value);
                 ReportPropertyChanging("Gender");
-                _Gender = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Gender = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Gender");
                 OnGenderChanged();
             }
@@ -270,7 +270,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> DateOfBirth
         {
@@ -282,7 +282,7 @@ namespace Data
             {
                 OnDateOfBirthChanging(value);
                 ReportPropertyChanging("DateOfBirth");
-                _DateOfBirth = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateOfBirth = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DateOfBirth");
                 OnDateOfBirthChanged();
             }
@@ -294,7 +294,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string MailingAddress
         {
@@ -306,7 +306,7 @@ namespace Data
             {
                 OnMailingAddressChanging(value);
                 ReportPropertyChanging("MailingAddress");
-                _MailingAddress = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MailingAddress = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MailingAddress");
                 OnMailingAddressChanged();
             }
@@ -318,7 +318,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string MailingCity
         {
@@ -330,7 +330,7 @@ namespace Data
             {
                 OnMailingCityChanging(value);
                 ReportPropertyChanging("MailingCity");
-                _MailingCity = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MailingCity = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MailingCity");
                 OnMailingCityChanged();
             }
@@ -342,7 +342,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string MailingProvinceID
         {
@@ -354,7 +354,7 @@ namespace Data
             {
                 OnMailingProvinceIDChanging(value);
                 ReportPropertyChanging("MailingProvinceID");
-                _MailingProvinceID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MailingProvinceID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MailingProvinceID");
                 OnMailingProvinceIDChanged();
             }
@@ -366,7 +366,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string EMailAddress
         {
@@ -378,7 +378,7 @@ namespace Data
             {
                 OnEMailAddressChanging(value);
                 ReportPropertyChanging("EMailAddress");
-                _EMailAddress = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EMailAddress = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EMailAddress");
                 OnEMailAddressChanged();
             }
@@ -390,7 +390,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string HometownCity
         {
@@ -402,7 +402,7 @@ namespace Data
             {
                 OnHometownCityChanging(value);
                 ReportPropertyChanging("HometownCity");
-                _HometownCity = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _HometownCity = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("HometownCity");
                 OnHometownCityChanged();
             }
@@ -414,7 +414,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string HometownProvinceID
         {
@@ -426,7 +426,7 @@ namespace Data
             {
                 OnHometownProvinceIDChanging(value);
                 ReportPropertyChanging("HometownProvinceID");
-                _HometownProvinceID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _HometownProvinceID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("HometownProvinceID");
                 OnHometownProvinceIDChanged();
             }
@@ -438,7 +438,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string PrimaryCSCID
         {
@@ -450,7 +450,7 @@ namespace Data
             {
                 OnPrimaryCSCIDChanging(value);
                 ReportPropertyChanging("PrimaryCSCID");
-                _PrimaryCSCID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PrimaryCSCID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PrimaryCSCID");
                 OnPrimaryCSCIDChanged();
             }
@@ -462,7 +462,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string SecondaryCSCID
         {
@@ -474,7 +474,7 @@ namespace Data
             {
                 OnSecondaryCSCIDChanging(value);
                 ReportPropertyChanging("SecondaryCSCID");
-                _SecondaryCSCID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SecondaryCSCID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SecondaryCSCID");
                 OnSecondaryCSCIDChanged();
             }
@@ -486,7 +486,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool Active
         {
@@ -498,7 +498,7 @@ namespace Data
             {
                 OnActiveChanging(value);
                 ReportPropertyChanging("Active");
-                _Active = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Active = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Active");
                 OnActiveChanged();
             }
@@ -510,7 +510,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool TBD
         {
@@ -522,7 +522,7 @@ namespace Data
             {
                 OnTBDChanging(value);
                 ReportPropertyChanging("TBD");
-                _TBD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TBD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TBD");
                 OnTBDChanged();
             }
@@ -534,7 +534,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool Pooled
         {
@@ -546,7 +546,7 @@ namespace Data
             {
                 OnPooledChanging(value);
                 ReportPropertyChanging("Pooled");
-                _Pooled = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Pooled = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Pooled");
                 OnPooledChanged();
             }
@@ -558,7 +558,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool New
         {
@@ -570,7 +570,7 @@ namespace Data
             {
                 OnNewChanging(value);
                 ReportPropertyChanging("New");
-                _New = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _New = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("New");
                 OnNewChanged();
             }
@@ -582,7 +582,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Comments
         {
@@ -594,7 +594,7 @@ namespace Data
             {
                 OnCommentsChanging(value);
                 ReportPropertyChanging("Comments");
-                _Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Comments");
                 OnCommentsChanged();
             }
@@ -606,7 +606,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string MailingCountryID
         {
@@ -618,7 +618,7 @@ namespace Data
             {
                 OnMailingCountryIDChanging(value);
                 ReportPropertyChanging("MailingCountryID");
-                _MailingCountryID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MailingCountryID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MailingCountryID");
                 OnMailingCountryIDChanged();
             }
@@ -630,7 +630,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string MailingPostalCode
         {
@@ -642,7 +642,7 @@ namespace Data
             {
                 OnMailingPostalCodeChanging(value);
                 ReportPropertyChanging("MailingPostalCode");
-                _MailingPostalCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MailingPostalCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MailingPostalCode");
                 OnMailingPostalCodeChanged();
             }
@@ -654,7 +654,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string HomePhone
         {
@@ -666,7 +666,7 @@ namespace Data
             {
                 OnHomePhoneChanging(value);
                 ReportPropertyChanging("HomePhone");
-                _HomePhone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _HomePhone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("HomePhone");
                 OnHomePhoneChanged();
             }
@@ -678,7 +678,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string CellPhone
         {
@@ -690,7 +690,7 @@ namespace Data
             {
                 OnCellPhoneChanging(value);
                 ReportPropertyChanging("CellPhone");
-                _CellPhone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CellPhone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CellPhone");
                 OnCellPhoneChanged();
             }
@@ -702,7 +702,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string SkypeName
         {
@@ -714,7 +714,7 @@ namespace Data
             {
                 OnSkypeNameChanging(value);
                 ReportPropertyChanging("SkypeName");
-                _SkypeName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SkypeName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SkypeName");
                 OnSkypeNameChanged();
             }
@@ -726,7 +726,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string HometownCountryID
         {
@@ -738,7 +738,7 @@ namespace Data
             {
                 OnHometownCountryIDChanging(value);
                 ReportPropertyChanging("HometownCountryID");
-                _HometownCountryID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _HometownCountryID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("HometownCountryID");
                 OnHometownCountryIDChanged();
             }
@@ -750,7 +750,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<int> WDBID
         {
@@ -762,7 +762,7 @@ namespace Data
             {
                 OnWDBIDChanging(value);
                 ReportPropertyChanging("WDBID");
-                _WDBID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _WDBID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("WDBID");
                 OnWDBIDChanged();
             }
@@ -774,7 +774,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int RowNumber
         {
@@ -786,7 +786,7 @@ namespace Data
             {
                 OnRowNumberChanging(value);
                 ReportPropertyChanging("RowNumber");
-                _RowNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RowNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("RowNumber");
                 OnRowNumberChanged();
             }
@@ -798,7 +798,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<int> NoFundingDetails
         {
@@ -810,7 +810,7 @@ namespace Data
             {
                 OnNoFundingDetailsChanging(value);
                 ReportPropertyChanging("NoFundingDetails");
-                _NoFundingDetails = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NoFundingDetails = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NoFundingDetails");
                 OnNoFundingDetailsChanged();
             }
@@ -822,7 +822,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<int> NoFundingRevisions
         {
@@ -834,7 +834,7 @@ namespace Data
             {
                 OnNoFundingRevisionsChanging(value);
                 ReportPropertyChanging("NoFundingRevisions");
-                _NoFundingRevisions = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NoFundingRevisions = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NoFundingRevisions");
                 OnNoFundingRevisionsChanged();
             }
@@ -846,7 +846,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<int> NoResourceSports
         {
@@ -858,7 +858,7 @@ namespace Data
             {
                 OnNoResourceSportsChanging(value);
                 ReportPropertyChanging("NoResourceSports");
-                _NoResourceSports = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NoResourceSports = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NoResourceSports");
                 OnNoResourceSportsChanged();
             }
@@ -870,7 +870,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<int> NoResultResource
         {
@@ -882,7 +882,7 @@ namespace Data
             {
                 OnNoResultResourceChanging(value);
                 ReportPropertyChanging("NoResultResource");
-                _NoResultResource = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NoResultResource = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NoResultResource");
                 OnNoResultResourceChanged();
             }
@@ -894,7 +894,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<int> NoTeamResource
         {
@@ -906,7 +906,7 @@ namespace Data
             {
                 OnNoTeamResourceChanging(value);
                 ReportPropertyChanging("NoTeamResource");
-                _NoTeamResource = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NoTeamResource = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NoTeamResource");
                 OnNoTeamResourceChanged();
             }
@@ -918,7 +918,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<int> NoResourceQualification
         {
@@ -930,7 +930,7 @@ namespace Data
             {
                 OnNoResourceQualificationChanging(value);
                 ReportPropertyChanging("NoResourceQualification");
-                _NoResourceQualification = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NoResourceQualification = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NoResourceQualification");
                 OnNoResourceQualificationChanged();
             }
@@ -942,7 +942,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<int> NoResultStagingResource
         {
@@ -954,7 +954,7 @@ namespace Data
             {
                 OnNoResultStagingResourceChanging(value);
                 ReportPropertyChanging("NoResultStagingResource");
-                _NoResultStagingResource = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NoResultStagingResource = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NoResultStagingResource");
                 OnNoResultStagingResourceChanged();
             }
@@ -966,7 +966,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Delete_Record
         {
@@ -978,7 +978,7 @@ namespace Data
             {
                 OnDelete_RecordChanging(value);
                 ReportPropertyChanging("Delete_Record");
-                _Delete_Record = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Delete_Record = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Delete_Record");
                 OnDelete_RecordChanged();
             }
@@ -990,7 +990,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<int> UniqueResourceID
         {
@@ -1002,7 +1002,7 @@ namespace Data
             {
                 OnUniqueResourceIDChanging(value);
                 ReportPropertyChanging("UniqueResourceID");
-                _UniqueResourceID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UniqueResourceID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UniqueResourceID");
                 OnUniqueResourceIDChanged();
             }
@@ -1018,10 +1018,10 @@ namespace Data
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="ResourcePoolAssignment")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="ResourcePoolAssignment")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class ResourcePoolAssignment : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class ResourcePoolAssignment : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -1046,7 +1046,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ResourcePoolAssignmentID
         {
@@ -1060,7 +1060,7 @@ namespace Data
                 {
                     OnResourcePoolAssignmentIDChanging(value);
                     ReportPropertyChanging("ResourcePoolAssignmentID");
-                    _ResourcePoolAssignmentID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ResourcePoolAssignmentID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ResourcePoolAssignmentID");
                     OnResourcePoolAssignmentIDChanged();
                 }
@@ -1073,7 +1073,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ResourceIDPool
         {
@@ -1085,7 +1085,7 @@ namespace Data
             {
                 OnResourceIDPoolChanging(value);
                 ReportPropertyChanging("ResourceIDPool");
-                _ResourceIDPool = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ResourceIDPool = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ResourceIDPool");
                 OnResourceIDPoolChanged();
             }
@@ -1097,7 +1097,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ResourceIDAssignment
         {
@@ -1109,7 +1109,7 @@ namespace Data
             {
                 OnResourceIDAssignmentChanging(value);
                 ReportPropertyChanging("ResourceIDAssignment");
-                _ResourceIDAssignment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ResourceIDAssignment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ResourceIDAssignment");
                 OnResourceIDAssignmentChanged();
             }
@@ -1121,7 +1121,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Comments
         {
@@ -1133,7 +1133,7 @@ namespace Data
             {
                 OnCommentsChanging(value);
                 ReportPropertyChanging("Comments");
-                _Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Comments");
                 OnCommentsChanged();
             }
@@ -1152,16 +1152,16 @@ namespace Data
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_ResourcePoolAssignment_ResourceIDAssignment", "Resource")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_ResourcePoolAssignment_ResourceIDAssignment", "Resource")]
         public Resource Resource
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Resource>("SYVORIOModel.FK_ResourcePoolAssignment_ResourceIDAssignment", "Resource").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Resource>("SYVORIOModel.FK_ResourcePoolAssignment_ResourceIDAssignment", "Resource").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Resource>("SYVORIOModel.FK_ResourcePoolAssignment_ResourceIDAssignment", "Resource").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Resource>("SYVORIOModel.FK_ResourcePoolAssignment_ResourceIDAssignment", "Resource").Value = value;
             }
         }
         /// <summary>
@@ -1169,17 +1169,17 @@ namespace Data
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Resource> ResourceReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Resource> ResourceReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Resource>("SYVORIOModel.FK_ResourcePoolAssignment_ResourceIDAssignment", "Resource");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Resource>("SYVORIOModel.FK_ResourcePoolAssignment_ResourceIDAssignment", "Resource");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Resource>("SYVORIOModel.FK_ResourcePoolAssignment_ResourceIDAssignment", "Resource", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Resource>("SYVORIOModel.FK_ResourcePoolAssignment_ResourceIDAssignment", "Resource", value);
                 }
             }
         }
@@ -1190,16 +1190,16 @@ namespace Data
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_ResourcePoolAssignment_ResourceIDPool", "Resource")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_ResourcePoolAssignment_ResourceIDPool", "Resource")]
         public Resource Resource1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Resource>("SYVORIOModel.FK_ResourcePoolAssignment_ResourceIDPool", "Resource").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Resource>("SYVORIOModel.FK_ResourcePoolAssignment_ResourceIDPool", "Resource").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Resource>("SYVORIOModel.FK_ResourcePoolAssignment_ResourceIDPool", "Resource").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Resource>("SYVORIOModel.FK_ResourcePoolAssignment_ResourceIDPool", "Resource").Value = value;
             }
         }
         /// <summary>
@@ -1207,17 +1207,17 @@ namespace Data
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Resource> Resource1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Resource> Resource1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Resource>("SYVORIOModel.FK_ResourcePoolAssignment_ResourceIDPool", "Resource");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Resource>("SYVORIOModel.FK_ResourcePoolAssignment_ResourceIDPool", "Resource");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Resource>("SYVORIOModel.FK_ResourcePoolAssignment_ResourceIDPool", "Resource", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Resource>("SYVORIOModel.FK_ResourcePoolAssignment_ResourceIDPool", "Resource", value);
                 }
             }
         }

@@ -7,10 +7,10 @@ namespace Data
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="SecurityGroupPage")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="SecurityGroupPage")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class SecurityGroupPage : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class SecurityGroupPage : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -40,7 +40,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 SecurityGroupPageID
         {
@@ -54,7 +54,7 @@ namespace Data
                 {
                     OnSecurityGroupPageIDChanging(value);
                     ReportPropertyChanging("SecurityGroupPageID");
-                    _SecurityGroupPageID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _SecurityGroupPageID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("SecurityGroupPageID");
                     OnSecurityGroupPageIDChanged();
                 }
@@ -67,7 +67,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SecurityGroupProfileID
         {
@@ -79,7 +79,7 @@ namespace Data
             {
                 OnSecurityGroupProfileIDChanging(value);
                 ReportPropertyChanging("SecurityGroupProfileID");
-                _SecurityGroupProfileID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _SecurityGroupProfileID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("SecurityGroupProfileID");
                 OnSecurityGroupProfileIDChanged();
             }
@@ -91,7 +91,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SecurityPageID
         {
@@ -103,7 +103,7 @@ namespace Data
             {
                 OnSecurityPageIDChanging(value);
                 ReportPropertyChanging("SecurityPageID");
-                _SecurityPageID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _SecurityPageID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("SecurityPageID");
                 OnSecurityPageIDChanged();
             }
@@ -115,7 +115,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ReadAccess
         {
@@ -127,7 +127,7 @@ namespace Data
             {
                 OnReadAccessChanging(value);
                 ReportPropertyChanging("ReadAccess");
-                _ReadAccess = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ReadAccess = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ReadAccess");
                 OnReadAccessChanged();
             }
@@ -139,7 +139,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 WriteAccess
         {
@@ -151,7 +151,7 @@ namespace Data
             {
                 OnWriteAccessChanging(value);
                 ReportPropertyChanging("WriteAccess");
-                _WriteAccess = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _WriteAccess = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("WriteAccess");
                 OnWriteAccessChanged();
             }
@@ -163,7 +163,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean Recursive
         {
@@ -175,7 +175,7 @@ namespace Data
             {
                 OnRecursiveChanging(value);
                 ReportPropertyChanging("Recursive");
-                _Recursive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Recursive = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Recursive");
                 OnRecursiveChanged();
             }
@@ -187,7 +187,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Comments
         {
@@ -199,7 +199,7 @@ namespace Data
             {
                 OnCommentsChanging(value);
                 ReportPropertyChanging("Comments");
-                _Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Comments");
                 OnCommentsChanged();
             }
@@ -213,7 +213,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityGroupPage_SecurityGroupProfileID", "SecurityGroupProfile")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityGroupPage_SecurityGroupProfileID", "SecurityGroupProfile")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -221,11 +221,11 @@ namespace Data
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SecurityGroupProfile>("SYVORIOModel.FK_SecurityGroupPage_SecurityGroupProfileID", "SecurityGroupProfile").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SecurityGroupProfile>("SYVORIOModel.FK_SecurityGroupPage_SecurityGroupProfileID", "SecurityGroupProfile").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SecurityGroupProfile>("SYVORIOModel.FK_SecurityGroupPage_SecurityGroupProfileID", "SecurityGroupProfile").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SecurityGroupProfile>("SYVORIOModel.FK_SecurityGroupPage_SecurityGroupProfileID", "SecurityGroupProfile").Value = value;
             }
         }
         /// <summary>
@@ -233,17 +233,17 @@ namespace Data
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<SecurityGroupProfile> SecurityGroupProfileReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<SecurityGroupProfile> SecurityGroupProfileReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SecurityGroupProfile>("SYVORIOModel.FK_SecurityGroupPage_SecurityGroupProfileID", "SecurityGroupProfile");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SecurityGroupProfile>("SYVORIOModel.FK_SecurityGroupPage_SecurityGroupProfileID", "SecurityGroupProfile");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SecurityGroupProfile>("SYVORIOModel.FK_SecurityGroupPage_SecurityGroupProfileID", "SecurityGroupProfile", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SecurityGroupProfile>("SYVORIOModel.FK_SecurityGroupPage_SecurityGroupProfileID", "SecurityGroupProfile", value);
                 }
             }
         }
@@ -251,7 +251,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityGroupPage_SecurityPageID", "SecurityPage")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityGroupPage_SecurityPageID", "SecurityPage")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -259,11 +259,11 @@ namespace Data
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SecurityPage>("SYVORIOModel.FK_SecurityGroupPage_SecurityPageID", "SecurityPage").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SecurityPage>("SYVORIOModel.FK_SecurityGroupPage_SecurityPageID", "SecurityPage").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SecurityPage>("SYVORIOModel.FK_SecurityGroupPage_SecurityPageID", "SecurityPage").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SecurityPage>("SYVORIOModel.FK_SecurityGroupPage_SecurityPageID", "SecurityPage").Value = value;
             }
         }
         /// <summary>
@@ -271,17 +271,17 @@ namespace Data
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<SecurityPage> SecurityPageReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<SecurityPage> SecurityPageReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SecurityPage>("SYVORIOModel.FK_SecurityGroupPage_SecurityPageID", "SecurityPage");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SecurityPage>("SYVORIOModel.FK_SecurityGroupPage_SecurityPageID", "SecurityPage");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SecurityPage>("SYVORIOModel.FK_SecurityGroupPage_SecurityPageID", "SecurityPage", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SecurityPage>("SYVORIOModel.FK_SecurityGroupPage_SecurityPageID", "SecurityPage", value);
                 }
             }
         }
@@ -291,10 +291,10 @@ namespace Data
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="SecurityGroupProfile")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="SecurityGroupProfile")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class SecurityGroupProfile : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class SecurityGroupProfile : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -322,7 +322,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SecurityGroupProfileID
         {
@@ -336,7 +336,7 @@ namespace Data
                 {
                     OnSecurityGroupProfileIDChanging(value);
                     ReportPropertyChanging("SecurityGroupProfileID");
-                    _SecurityGroupProfileID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _SecurityGroupProfileID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("SecurityGroupProfileID");
                     OnSecurityGroupProfileIDChanged();
                 }
@@ -349,7 +349,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -361,7 +361,7 @@ namespace Data
             {
                 OnNameChanging(value);
                 ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name");
                 OnNameChanged();
             }
@@ -373,7 +373,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Comments
         {
@@ -385,7 +385,7 @@ namespace Data
             {
                 OnCommentsChanging(value);
                 ReportPropertyChanging("Comments");
-                _Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Comments");
                 OnCommentsChanged();
             }
@@ -397,7 +397,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean Public
         {
@@ -409,7 +409,7 @@ namespace Data
             {
                 OnPublicChanging(value);
                 ReportPropertyChanging("Public");
-                _Public = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Public = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Public");
                 OnPublicChanged();
             }
@@ -421,7 +421,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean External
         {
@@ -433,7 +433,7 @@ namespace Data
             {
                 OnExternalChanging(value);
                 ReportPropertyChanging("External");
-                _External = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _External = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("External");
                 OnExternalChanged();
             }
@@ -445,7 +445,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SecurityPageIDHome
         {
@@ -457,7 +457,7 @@ namespace Data
             {
                 OnSecurityPageIDHomeChanging(value);
                 ReportPropertyChanging("SecurityPageIDHome");
-                _SecurityPageIDHome = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _SecurityPageIDHome = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("SecurityPageIDHome");
                 OnSecurityPageIDHomeChanged();
             }
@@ -471,21 +471,21 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_ReportSecurityGroupProfile_SecurityGroupProfileID", "ReportSecurityGroupProfile")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_ReportSecurityGroupProfile_SecurityGroupProfileID", "ReportSecurityGroupProfile")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<ReportSecurityGroupProfile> ReportSecurityGroupProfiles
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ReportSecurityGroupProfile> ReportSecurityGroupProfiles
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ReportSecurityGroupProfile>("SYVORIOModel.FK_ReportSecurityGroupProfile_SecurityGroupProfileID", "ReportSecurityGroupProfile");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ReportSecurityGroupProfile>("SYVORIOModel.FK_ReportSecurityGroupProfile_SecurityGroupProfileID", "ReportSecurityGroupProfile");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ReportSecurityGroupProfile>("SYVORIOModel.FK_ReportSecurityGroupProfile_SecurityGroupProfileID", "ReportSecurityGroupProfile", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ReportSecurityGroupProfile>("SYVORIOModel.FK_ReportSecurityGroupProfile_SecurityGroupProfileID", "ReportSecurityGroupProfile", value);
                 }
             }
         }
@@ -493,21 +493,21 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityGroupPage_SecurityGroupProfileID", "SecurityGroupPage")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityGroupPage_SecurityGroupProfileID", "SecurityGroupPage")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<SecurityGroupPage> SecurityGroupPages
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<SecurityGroupPage> SecurityGroupPages
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SecurityGroupPage>("SYVORIOModel.FK_SecurityGroupPage_SecurityGroupProfileID", "SecurityGroupPage");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SecurityGroupPage>("SYVORIOModel.FK_SecurityGroupPage_SecurityGroupProfileID", "SecurityGroupPage");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SecurityGroupPage>("SYVORIOModel.FK_SecurityGroupPage_SecurityGroupProfileID", "SecurityGroupPage", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SecurityGroupPage>("SYVORIOModel.FK_SecurityGroupPage_SecurityGroupProfileID", "SecurityGroupPage", value);
                 }
             }
         }
@@ -515,7 +515,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityGroupProfile_SecurityPageIDHome", "SecurityPage")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityGroupProfile_SecurityPageIDHome", "SecurityPage")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -523,11 +523,11 @@ namespace Data
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SecurityPage>("SYVORIOModel.FK_SecurityGroupProfile_SecurityPageIDHome", "SecurityPage").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SecurityPage>("SYVORIOModel.FK_SecurityGroupProfile_SecurityPageIDHome", "SecurityPage").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SecurityPage>("SYVORIOModel.FK_SecurityGroupProfile_SecurityPageIDHome", "SecurityPage").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SecurityPage>("SYVORIOModel.FK_SecurityGroupProfile_SecurityPageIDHome", "SecurityPage").Value = value;
             }
         }
         /// <summary>
@@ -535,17 +535,17 @@ namespace Data
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<SecurityPage> SecurityPageReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<SecurityPage> SecurityPageReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SecurityPage>("SYVORIOModel.FK_SecurityGroupProfile_SecurityPageIDHome", "SecurityPage");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SecurityPage>("SYVORIOModel.FK_SecurityGroupProfile_SecurityPageIDHome", "SecurityPage");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SecurityPage>("SYVORIOModel.FK_SecurityGroupProfile_SecurityPageIDHome", "SecurityPage", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SecurityPage>("SYVORIOModel.FK_SecurityGroupProfile_SecurityPageIDHome", "SecurityPage", value);
                 }
             }
         }
@@ -553,21 +553,21 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityUserProfile_SecurityGroupProfileID", "SecurityUserProfile")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityUserProfile_SecurityGroupProfileID", "SecurityUserProfile")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<SecurityUserProfile> SecurityUserProfiles
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<SecurityUserProfile> SecurityUserProfiles
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SecurityUserProfile>("SYVORIOModel.FK_SecurityUserProfile_SecurityGroupProfileID", "SecurityUserProfile");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SecurityUserProfile>("SYVORIOModel.FK_SecurityUserProfile_SecurityGroupProfileID", "SecurityUserProfile");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SecurityUserProfile>("SYVORIOModel.FK_SecurityUserProfile_SecurityGroupProfileID", "SecurityUserProfile", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SecurityUserProfile>("SYVORIOModel.FK_SecurityUserProfile_SecurityGroupProfileID", "SecurityUserProfile", value);
                 }
             }
         }
@@ -577,10 +577,10 @@ namespace Data
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="SecurityPage")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="SecurityPage")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class SecurityPage : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class SecurityPage : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -610,7 +610,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SecurityPageID
         {
@@ -624,7 +624,7 @@ namespace Data
                 {
                     OnSecurityPageIDChanging(value);
                     ReportPropertyChanging("SecurityPageID");
-                    _SecurityPageID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _SecurityPageID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("SecurityPageID");
                     OnSecurityPageIDChanged();
                 }
@@ -637,7 +637,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name_EN
         {
@@ -649,7 +649,7 @@ namespace Data
             {
                 OnName_ENChanging(value);
                 ReportPropertyChanging("Name_EN");
-                _Name_EN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name_EN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name_EN");
                 OnName_ENChanged();
             }
@@ -661,7 +661,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name_FR
         {
@@ -673,7 +673,7 @@ namespace Data
             {
                 OnName_FRChanging(value);
                 ReportPropertyChanging("Name_FR");
-                _Name_FR = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name_FR = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name_FR");
                 OnName_FRChanged();
             }
@@ -685,7 +685,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Description_EN
         {
@@ -697,7 +697,7 @@ namespace Data
             {
                 OnDescription_ENChanging(value);
                 ReportPropertyChanging("Description_EN");
-                _Description_EN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Description_EN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Description_EN");
                 OnDescription_ENChanged();
             }
@@ -709,7 +709,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Description_FR
         {
@@ -721,7 +721,7 @@ namespace Data
             {
                 OnDescription_FRChanging(value);
                 ReportPropertyChanging("Description_FR");
-                _Description_FR = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Description_FR = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Description_FR");
                 OnDescription_FRChanged();
             }
@@ -733,7 +733,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String URL
         {
@@ -745,7 +745,7 @@ namespace Data
             {
                 OnURLChanging(value);
                 ReportPropertyChanging("URL");
-                _URL = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _URL = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("URL");
                 OnURLChanged();
             }
@@ -757,7 +757,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ParentSecurityPageID
         {
@@ -769,7 +769,7 @@ namespace Data
             {
                 OnParentSecurityPageIDChanging(value);
                 ReportPropertyChanging("ParentSecurityPageID");
-                _ParentSecurityPageID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ParentSecurityPageID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ParentSecurityPageID");
                 OnParentSecurityPageIDChanged();
             }
@@ -781,7 +781,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Order
         {
@@ -793,7 +793,7 @@ namespace Data
             {
                 OnOrderChanging(value);
                 ReportPropertyChanging("Order");
-                _Order = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Order = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Order");
                 OnOrderChanged();
             }
@@ -805,7 +805,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String IconURL
         {
@@ -817,7 +817,7 @@ namespace Data
             {
                 OnIconURLChanging(value);
                 ReportPropertyChanging("IconURL");
-                _IconURL = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _IconURL = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("IconURL");
                 OnIconURLChanged();
             }
@@ -829,7 +829,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 StylingCode
         {
@@ -841,7 +841,7 @@ namespace Data
             {
                 OnStylingCodeChanging(value);
                 ReportPropertyChanging("StylingCode");
-                _StylingCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StylingCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("StylingCode");
                 OnStylingCodeChanged();
             }
@@ -853,7 +853,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> SportFilterCode
         {
@@ -865,7 +865,7 @@ namespace Data
             {
                 OnSportFilterCodeChanging(value);
                 ReportPropertyChanging("SportFilterCode");
-                _SportFilterCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SportFilterCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SportFilterCode");
                 OnSportFilterCodeChanged();
             }
@@ -877,7 +877,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> NodeLeafCode
         {
@@ -889,7 +889,7 @@ namespace Data
             {
                 OnNodeLeafCodeChanging(value);
                 ReportPropertyChanging("NodeLeafCode");
-                _NodeLeafCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NodeLeafCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NodeLeafCode");
                 OnNodeLeafCodeChanged();
             }
@@ -901,7 +901,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Comments
         {
@@ -913,7 +913,7 @@ namespace Data
             {
                 OnCommentsChanging(value);
                 ReportPropertyChanging("Comments");
-                _Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Comments");
                 OnCommentsChanged();
             }
@@ -925,7 +925,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean Visible
         {
@@ -937,7 +937,7 @@ namespace Data
             {
                 OnVisibleChanging(value);
                 ReportPropertyChanging("Visible");
-                _Visible = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Visible = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Visible");
                 OnVisibleChanged();
             }
@@ -951,21 +951,21 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityGroupPage_SecurityPageID", "SecurityGroupPage")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityGroupPage_SecurityPageID", "SecurityGroupPage")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<SecurityGroupPage> SecurityGroupPages
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<SecurityGroupPage> SecurityGroupPages
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SecurityGroupPage>("SYVORIOModel.FK_SecurityGroupPage_SecurityPageID", "SecurityGroupPage");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SecurityGroupPage>("SYVORIOModel.FK_SecurityGroupPage_SecurityPageID", "SecurityGroupPage");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SecurityGroupPage>("SYVORIOModel.FK_SecurityGroupPage_SecurityPageID", "SecurityGroupPage", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SecurityGroupPage>("SYVORIOModel.FK_SecurityGroupPage_SecurityPageID", "SecurityGroupPage", value);
                 }
             }
         }
@@ -973,21 +973,21 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityGroupProfile_SecurityPageIDHome", "SecurityGroupProfile")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityGroupProfile_SecurityPageIDHome", "SecurityGroupProfile")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<SecurityGroupProfile> SecurityGroupProfiles
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<SecurityGroupProfile> SecurityGroupProfiles
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SecurityGroupProfile>("SYVORIOModel.FK_SecurityGroupProfile_SecurityPageIDHome", "SecurityGroupProfile");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SecurityGroupProfile>("SYVORIOModel.FK_SecurityGroupProfile_SecurityPageIDHome", "SecurityGroupProfile");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SecurityGroupProfile>("SYVORIOModel.FK_SecurityGroupProfile_SecurityPageIDHome", "SecurityGroupProfile", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SecurityGroupProfile>("SYVORIOModel.FK_SecurityGroupProfile_SecurityPageIDHome", "SecurityGroupProfile", value);
                 }
             }
         }
@@ -995,21 +995,21 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityPage_ParentSecurityPageID", "SecurityPage1")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityPage_ParentSecurityPageID", "SecurityPage1")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<SecurityPage> SecurityPage1
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<SecurityPage> SecurityPage1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SecurityPage>("SYVORIOModel.FK_SecurityPage_ParentSecurityPageID", "SecurityPage1");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SecurityPage>("SYVORIOModel.FK_SecurityPage_ParentSecurityPageID", "SecurityPage1");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SecurityPage>("SYVORIOModel.FK_SecurityPage_ParentSecurityPageID", "SecurityPage1", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SecurityPage>("SYVORIOModel.FK_SecurityPage_ParentSecurityPageID", "SecurityPage1", value);
                 }
             }
         }
@@ -1017,7 +1017,7 @@ namespace Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityPage_ParentSecurityPageID", "SecurityPage")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_SecurityPage_ParentSecurityPageID", "SecurityPage")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -1025,11 +1025,11 @@ namespace Data
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SecurityPage>("SYVORIOModel.FK_SecurityPage_ParentSecurityPageID", "SecurityPage").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SecurityPage>("SYVORIOModel.FK_SecurityPage_ParentSecurityPageID", "SecurityPage").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SecurityPage>("SYVORIOModel.FK_SecurityPage_ParentSecurityPageID", "SecurityPage").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SecurityPage>("SYVORIOModel.FK_SecurityPage_ParentSecurityPageID", "SecurityPage").Value = value;
             }
         }
         /// <summary>
@@ -1037,17 +1037,17 @@ namespace Data
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<SecurityPage> SecurityPage2Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<SecurityPage> SecurityPage2Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SecurityPage>("SYVORIOModel.FK_SecurityPage_ParentSecurityPageID", "SecurityPage");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SecurityPage>("SYVORIOModel.FK_SecurityPage_ParentSecurityPageID", "SecurityPage");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SecurityPage>("SYVORIOModel.FK_SecurityPage_ParentSecurityPageID", "SecurityPage", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SecurityPage>("SYVORIOModel.FK_SecurityPage_ParentSecurityPageID", "SecurityPage", value);
                 }
             }
         }
