@@ -2,7 +2,7 @@ namespace Data
 {
     #region Entities
     
-    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ZalbeTor", Name="DownloadStaging")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SYVORIOModel", Name="DownloadStaging")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
     public partial class DownloadStaging : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
@@ -794,11 +794,11 @@ namespace Data
         
         /// <summary>
         /// The relationship and role names are plain strings resolved at run time against the
-        /// ZalbeTor model, so renaming the association there is not caught by the compiler and fails
+        /// SYVORIOModel model, so renaming the association there is not caught by the compiler and fails
         /// on first access. XmlIgnore and SoapIgnore keep the related entity out of XML and SOAP
         /// serialization, while DataMember still carries it over WCF data contracts.
         /// </summary>
-        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZalbeTor", "FK_DownloadStaging_BenchmarkTypeID", "BenchmarkType")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_DownloadStaging_BenchmarkTypeID", "BenchmarkType")]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -809,11 +809,11 @@ namespace Data
                 // Value is null when the related BenchmarkType is neither loaded nor attached;
                 // whether reading it triggers a load depends on the context's lazy-loading
                 // setting.
-                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BenchmarkType>("ZalbeTor.FK_DownloadStaging_BenchmarkTypeID", "BenchmarkType").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BenchmarkType>("SYVORIOModel.FK_DownloadStaging_BenchmarkTypeID", "BenchmarkType").Value;
             }
             set
             {
-                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BenchmarkType>("ZalbeTor.FK_DownloadStaging_BenchmarkTypeID", "BenchmarkType").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BenchmarkType>("SYVORIOModel.FK_DownloadStaging_BenchmarkTypeID", "BenchmarkType").Value = value;
             }
         }
         /// <summary>
@@ -827,7 +827,7 @@ namespace Data
         {
             get
             {
-                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BenchmarkType>("ZalbeTor.FK_DownloadStaging_BenchmarkTypeID", "BenchmarkType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BenchmarkType>("SYVORIOModel.FK_DownloadStaging_BenchmarkTypeID", "BenchmarkType");
             }
             set
             {
@@ -838,7 +838,7 @@ namespace Data
                 // already initialized.
                 if ((value != null))
                 {
-                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<BenchmarkType>("ZalbeTor.FK_DownloadStaging_BenchmarkTypeID", "BenchmarkType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<BenchmarkType>("SYVORIOModel.FK_DownloadStaging_BenchmarkTypeID", "BenchmarkType", value);
                 }
             }
         }
@@ -846,7 +846,7 @@ namespace Data
         /// Uses the same relationship-name rule as BenchmarkType: FK_DownloadStaging_CompetitionID
         /// and the Competition role must match the model exactly.
         /// </summary>
-        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZalbeTor", "FK_DownloadStaging_CompetitionID", "Competition")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_DownloadStaging_CompetitionID", "Competition")]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -856,11 +856,11 @@ namespace Data
             {
                 // Competition is optional, so a null Value here can simply mean the row has no
                 // competition, not only that it was never loaded.
-                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Competition>("ZalbeTor.FK_DownloadStaging_CompetitionID", "Competition").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Competition>("SYVORIOModel.FK_DownloadStaging_CompetitionID", "Competition").Value;
             }
             set
             {
-                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Competition>("ZalbeTor.FK_DownloadStaging_CompetitionID", "Competition").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Competition>("SYVORIOModel.FK_DownloadStaging_CompetitionID", "Competition").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -869,7 +869,7 @@ namespace Data
         {
             get
             {
-                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Competition>("ZalbeTor.FK_DownloadStaging_CompetitionID", "Competition");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Competition>("SYVORIOModel.FK_DownloadStaging_CompetitionID", "Competition");
             }
             set
             {
@@ -877,7 +877,7 @@ namespace Data
                 // removes a Competition link; setting the Competition property to null does.
                 if ((value != null))
                 {
-                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Competition>("ZalbeTor.FK_DownloadStaging_CompetitionID", "Competition", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Competition>("SYVORIOModel.FK_DownloadStaging_CompetitionID", "Competition", value);
                 }
             }
         }
@@ -886,7 +886,7 @@ namespace Data
         /// once, such as one template shared by many staging rows, is written once and referenced
         /// afterwards, so serialized graphs keep their shared instances.
         /// </summary>
-        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZalbeTor", "FK_DownloadStaging_DownloadTemplateID", "DownloadTemplate")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_DownloadStaging_DownloadTemplateID", "DownloadTemplate")]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -894,11 +894,11 @@ namespace Data
         {
             get
             {
-                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DownloadTemplate>("ZalbeTor.FK_DownloadStaging_DownloadTemplateID", "DownloadTemplate").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DownloadTemplate>("SYVORIOModel.FK_DownloadStaging_DownloadTemplateID", "DownloadTemplate").Value;
             }
             set
             {
-                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DownloadTemplate>("ZalbeTor.FK_DownloadStaging_DownloadTemplateID", "DownloadTemplate").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DownloadTemplate>("SYVORIOModel.FK_DownloadStaging_DownloadTemplateID", "DownloadTemplate").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -907,7 +907,7 @@ namespace Data
         {
             get
             {
-                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DownloadTemplate>("ZalbeTor.FK_DownloadStaging_DownloadTemplateID", "DownloadTemplate");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DownloadTemplate>("SYVORIOModel.FK_DownloadStaging_DownloadTemplateID", "DownloadTemplate");
             }
             set
             {
@@ -915,7 +915,7 @@ namespace Data
                 // DownloadTemplate property, never cleared by this setter.
                 if ((value != null))
                 {
-                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<DownloadTemplate>("ZalbeTor.FK_DownloadStaging_DownloadTemplateID", "DownloadTemplate", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<DownloadTemplate>("SYVORIOModel.FK_DownloadStaging_DownloadTemplateID", "DownloadTemplate", value);
                 }
             }
         }
@@ -923,7 +923,7 @@ namespace Data
         /// The Sport relationship names must match the model, just like the other navigation
         /// properties.
         /// </summary>
-        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZalbeTor", "FK_DownloadStaging_SportID", "Sport")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_DownloadStaging_SportID", "Sport")]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -931,11 +931,11 @@ namespace Data
         {
             get
             {
-                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sport>("ZalbeTor.FK_DownloadStaging_SportID", "Sport").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sport>("SYVORIOModel.FK_DownloadStaging_SportID", "Sport").Value;
             }
             set
             {
-                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sport>("ZalbeTor.FK_DownloadStaging_SportID", "Sport").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sport>("SYVORIOModel.FK_DownloadStaging_SportID", "Sport").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -944,7 +944,7 @@ namespace Data
         {
             get
             {
-                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sport>("ZalbeTor.FK_DownloadStaging_SportID", "Sport");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sport>("SYVORIOModel.FK_DownloadStaging_SportID", "Sport");
             }
             set
             {
@@ -952,7 +952,7 @@ namespace Data
                 // property.
                 if ((value != null))
                 {
-                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Sport>("ZalbeTor.FK_DownloadStaging_SportID", "Sport", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Sport>("SYVORIOModel.FK_DownloadStaging_SportID", "Sport", value);
                 }
             }
         }
