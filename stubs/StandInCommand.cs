@@ -62,10 +62,10 @@ namespace Stubs
             return Procedure != null ? Procedure(this) : Read(CommandText, ResultTypes);
         }
 
-        /// <summary>Runs SQL with this command's parameters; its columns come back as the given CLR types.</summary>
-        internal DbDataReader Read(string sql, IList<Type> types)
+        /// <summary>Runs SQL with this command's parameters (and any extra); its columns come back as the given CLR types.</summary>
+        internal DbDataReader Read(string sql, IList<Type> types, params KeyValuePair<string, object>[] extra)
         {
-            var command = ToSqlite(sql);
+            var command = ToSqlite(sql, extra);
             try
             {
                 return new StandInDataReader(command.ExecuteReader(), types, command);
@@ -77,7 +77,7 @@ namespace Stubs
             }
         }
 
-        internal SqliteCommand ToSqlite(string sql)
+        internal SqliteCommand ToSqlite(string sql, params KeyValuePair<string, object>[] extra)
         {
             var command = ((SqliteConnection)Connection).CreateCommand();
             command.Transaction = (SqliteTransaction)Transaction;
@@ -87,6 +87,10 @@ namespace Stubs
             {
                 var value = parameter.Value ?? DBNull.Value;
                 command.Parameters.AddWithValue("@" + parameter.ParameterName.TrimStart('@'), value is decimal d ? (double)d : value);
+            }
+            foreach (var parameter in extra)
+            {
+                command.Parameters.AddWithValue("@" + parameter.Key, parameter.Value);
             }
             return command;
         }
