@@ -84,9 +84,10 @@ namespace Stubs
 
         private static DbDataReader Run(Grid grid, StandInCommand command)
         {
+            var directions = Terms(command, "NumOrderFields", "OrderDirection", ',');
             var order = Terms(command, "NumOrderFields", "OrderField", ',')
-                .Zip(Terms(command, "NumOrderFields", "OrderDirection", ',').Concat(Enumerable.Repeat("ASC", int.MaxValue)), (field, direction) =>
-                    SqlGenerator.Quote(Column(grid, field)) + (string.Equals(direction.Trim(), "DESC", StringComparison.OrdinalIgnoreCase) ? " DESC" : " ASC"))
+                .Select((field, i) => SqlGenerator.Quote(Column(grid, field))
+                    + (string.Equals(directions.ElementAtOrDefault(i)?.Trim(), "DESC", StringComparison.OrdinalIgnoreCase) ? " DESC" : " ASC"))
                 .Concat(new[] { SqlGenerator.Quote("ResourceId") + " ASC" })
                 .ToList();
             var extra = new List<KeyValuePair<string, object>>
@@ -126,7 +127,7 @@ namespace Stubs
         }
 
         /// <summary>The first NumX terms of a separated parameter.</summary>
-        private static IEnumerable<string> Terms(StandInCommand command, string countName, string textName, char separator)
+        private static IList<string> Terms(StandInCommand command, string countName, string textName, char separator)
         {
             var count = Value(command, countName) as int? ?? 0;
             var text = Value(command, textName) as string ?? "";

@@ -61,15 +61,15 @@ namespace Stubs
             switch (commandTree)
             {
                 case DbQueryCommandTree query:
-                    return new StandInCommandDefinition(generator.Query(query), generator, parameters, SqlGenerator.ClrTypes(SqlGenerator.ElementType(query.Query.ResultType)));
+                    return new StandInCommandDefinition(generator.Query(query), generator.Constants, parameters, SqlGenerator.ClrTypes(SqlGenerator.ElementType(query.Query.ResultType)));
                 case DbInsertCommandTree insert:
-                    return new StandInCommandDefinition(generator.Insert(insert), generator, parameters, SqlGenerator.ClrTypes(insert.Returning?.ResultType));
+                    return new StandInCommandDefinition(generator.Insert(insert), generator.Constants, parameters, SqlGenerator.ClrTypes(insert.Returning?.ResultType));
                 case DbUpdateCommandTree update:
-                    return new StandInCommandDefinition(generator.Update(update), generator, parameters, SqlGenerator.ClrTypes(update.Returning?.ResultType));
+                    return new StandInCommandDefinition(generator.Update(update), generator.Constants, parameters, SqlGenerator.ClrTypes(update.Returning?.ResultType));
                 case DbDeleteCommandTree delete:
-                    return new StandInCommandDefinition(generator.Delete(delete), generator, parameters, null);
+                    return new StandInCommandDefinition(generator.Delete(delete), generator.Constants, parameters, null);
                 case DbFunctionCommandTree function:
-                    return new StandInCommandDefinition(function.EdmFunction.Name, generator, parameters, null)
+                    return new StandInCommandDefinition(function.EdmFunction.Name, generator.Constants, parameters, null)
                     {
                         Procedure = MaintenanceGrids.Procedure(function.EdmFunction.Name)
                     };
@@ -179,10 +179,10 @@ namespace Stubs
 
         internal Func<StandInCommand, DbDataReader> Procedure;
 
-        internal StandInCommandDefinition(string text, SqlGenerator generator, IList<string> parameters, IList<Type> resultTypes)
+        internal StandInCommandDefinition(string text, IList<KeyValuePair<string, object>> constants, IList<string> parameters, IList<Type> resultTypes)
         {
             this.text = text;
-            constants = generator.Constants;
+            this.constants = constants;
             this.parameters = parameters;
             this.resultTypes = resultTypes;
         }
