@@ -15,9 +15,8 @@ namespace Tests
                 store.Save(c =>
                 {
                     Seed.Basics(c);
-                    var nso = OrganizationType.CreateOrganizationType("NSO", "National sport organization", "Organisme national de sport");
-                    var swimmingCanada = Organization.CreateOrganization("SNC", "NSO", "Swimming Canada", "Natation Canada");
-                    swimmingCanada.OrganizationType = nso;
+                    var swimmingCanada = Seed.SwimmingCanada(c);
+                    var nso = swimmingCanada.OrganizationType;
                     var leadership = EvaluationMasterPillar.CreateEvaluationMasterPillar("LEAD", "NSO", "Leadership", "Leadership", "Who leads", "Qui dirige", 1, 1);
                     leadership.OrganizationType = nso;
                     var master = EvaluationMasterQuestion.CreateEvaluationMasterQuestion(0, "LEAD", "SWM", "Is there a plan?", 1);

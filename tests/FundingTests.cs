@@ -15,9 +15,8 @@ namespace Tests
                 store.Save(c =>
                 {
                     Seed.Basics(c);
-                    var nso = OrganizationType.CreateOrganizationType("NSO", "National sport organization", "Organisme national de sport");
-                    var swimmingCanada = Organization.CreateOrganization("SNC", "NSO", "Swimming Canada", "Natation Canada");
-                    swimmingCanada.OrganizationType = nso;
+                    var swimmingCanada = Seed.SwimmingCanada(c);
+                    var nso = swimmingCanada.OrganizationType;
                     var summary = FundingSummary.CreateFundingSummary(0, "NSO", "2024", "Draft");
                     summary.OrganizationType = nso;
                     summary.Organization = swimmingCanada;

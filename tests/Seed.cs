@@ -24,6 +24,15 @@ namespace Tests
             return sport;
         }
 
+        /// <summary>The national sport organization Swimming Canada, with its organization type NSO.</summary>
+        public static Organization SwimmingCanada(SYVORIOEntities context)
+        {
+            var swimmingCanada = Organization.CreateOrganization("SNC", "NSO", "Swimming Canada", "Natation Canada");
+            swimmingCanada.OrganizationType = OrganizationType.CreateOrganizationType("NSO", "National sport organization", "Organisme national de sport");
+            context.AddToOrganizations(swimmingCanada);
+            return swimmingCanada;
+        }
+
         /// <summary>An athlete of Canada (after Basics).</summary>
         public static Resource Athlete(SYVORIOEntities context, string firstName, string lastName)
         {

@@ -14,11 +14,8 @@ namespace Tests
                 store.Save(c =>
                 {
                     var level = Seed.Basics(c);
-                    var nso = OrganizationType.CreateOrganizationType("NSO", "National sport organization", "Organisme national de sport");
-                    var swimmingCanada = Organization.CreateOrganization("SNC", "NSO", "Swimming Canada", "Natation Canada");
-                    swimmingCanada.OrganizationType = nso;
+                    var swimmingCanada = Seed.SwimmingCanada(c);
                     swimmingCanada.Province = Province.CreateProvince("ON", "Ontario", "Ontario");
-                    c.AddToOrganizations(swimmingCanada);
                     var hpa = HPA.CreateHPA("HPA1");
                     c.AddToHPAs(hpa);
                     var diving = Seed.NewSport(level, "DIV", "Diving");
