@@ -1,6 +1,7 @@
 using System;
 using System.Data.Entity;
 using System.IO;
+using System.Runtime.CompilerServices;
 using Data;
 using Stubs;
 
@@ -14,11 +15,6 @@ namespace Tests
     {
         public readonly string ConnectionString;
         private readonly string file;
-
-        static Store()
-        {
-            DbConfiguration.SetConfiguration(new SqlServerStandInConfiguration());
-        }
 
         public Store()
         {
@@ -58,6 +54,13 @@ namespace Tests
         public void Dispose()
         {
             File.Delete(file);
+        }
+
+        /// <summary>Sets the stand-in once, before any test touches Entity Framework.</summary>
+        [ModuleInitializer]
+        internal static void UseStandIn()
+        {
+            DbConfiguration.SetConfiguration(new SqlServerStandInConfiguration());
         }
     }
 }
