@@ -7,7 +7,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
-using System.Linq;
 using Microsoft.Data.Sqlite;
 
 namespace Stubs
