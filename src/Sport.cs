@@ -1023,7 +1023,6 @@ namespace Data
         /// </summary>
         [XmlIgnoreAttribute()]
         [SoapIgnore()]
-        [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("SYVORIOModel", "FK_Sport_ParentSportID", "Sport1")]
         public EntityCollection<Sport> ChildSports
         {
@@ -1032,7 +1031,8 @@ namespace Data
                 // ChildSports reads the same end ("Sport1") of the same FK_Sport_ParentSportID
                 // relationship as Sport1. Both properties therefore return one and the same
                 // collection of child sports, and an item added through either shows up in the
-                // other.
+                // other. Only Sport1 is a data member, so a serialized sport holds its child
+                // sports once.
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Sport>("SYVORIOModel.FK_Sport_ParentSportID", "Sport1");
             }
             set

@@ -5,6 +5,7 @@ using System.Data.Entity.Core;
 using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
+using System.Xml.Linq;
 using Data;
 using Xunit;
 
@@ -81,6 +82,20 @@ namespace Tests
 
             Assert.Equal(new[] { "Male", "Female" }, copy.Decodes.Select(d => d.DecodeID_EN));
             Assert.All(copy.Decodes, d => Assert.Same(copy, d.DecodeCategory));
+
+            var root = Seed.NewSport(null, "ALL", "All sports");
+            root.Sport1.Add(Seed.NewSport(null, "SWM", "Swimming"));
+            var sportSerializer = new DataContractSerializer(typeof(Sport));
+            stream = new MemoryStream();
+            sportSerializer.WriteObject(stream, root);
+            stream.Position = 0;
+            var written = XDocument.Load(stream).Root.Elements().Where(e => e.Elements().Any(x => x.Name.LocalName == "Sport"));
+            Assert.Equal("Sport1", written.Single().Name.LocalName);
+            stream.Position = 0;
+            var sportCopy = (Sport)sportSerializer.ReadObject(stream);
+
+            Assert.Equal("SWM", sportCopy.ChildSports.Single().SportID);
+            Assert.Same(sportCopy, sportCopy.Sport1.Single().Sport2);
         }
     }
 }
